@@ -6,7 +6,6 @@ using System.Media;
 using System.Windows.Forms;
 using System.IO;
 using Microsoft.Win32;
-using WindowsInput.Native;
 using WindowsInput;
 
 namespace Smart_update

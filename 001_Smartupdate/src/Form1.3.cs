@@ -1,5 +1,4 @@
 using CustomControls;
-using InputSimulatorStuff;
 using Microsoft.Win32;
 using System;
 using System.Drawing;

@@ -4,7 +4,6 @@ using System.Management;
 using System.Security.Cryptography;
 using WindowsInput;
 using Microsoft.Win32;
-using Agent.HidTool;
 namespace Smart_update
 {
     public partial class Form1 : Form

@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using System.Xml;
 using System.Management;
 using Microsoft.Win32;
+using WindowsFormsApplication1;
 
 
 namespace Smart_update
@@ -581,6 +582,13 @@ namespace Smart_update
 
                 WindowsInput.InputSimulator.SimulateModifiedKeyStroke(WindowsInput.VirtualKeyCode.LWIN, WindowsInput.VirtualKeyCode.VK_O);
             rKey.Close();
+        }
+        private void screen_rotate()
+        {
+            // portrait screen: turn it back to landscape with the graphics driver's hot key
+            Rectangle screen = Screen.PrimaryScreen.Bounds;
+            if (screen.Height > screen.Width)
+                WindowsInput.InputSimulator.SimulateModifiedKeyStroke(new[] { WindowsInput.VirtualKeyCode.CONTROL, WindowsInput.VirtualKeyCode.MENU }, WindowsInput.VirtualKeyCode.UP);
         }
         protected override void Dispose(bool disposing)
         {
