@@ -1,0 +1,153 @@
+// Helpers for driving the programs' forms in-process. The tests run under ./run.sh test, which
+// sets up the stand-in host: the C: drive, registry, WMI file, update server and proxy.
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Microsoft.Win32;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+static class Harness
+{
+    const BindingFlags Any = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance;
+
+    public static T Field<T>(object owner, string name)
+    {
+        return (T)owner.GetType().GetField(name, Any).GetValue(owner);
+    }
+
+    public static void SetField(object owner, string name, object value)
+    {
+        owner.GetType().GetField(name, Any).SetValue(owner, value);
+    }
+
+    // raises an event the way a control does, through its protected On<Event> method
+    public static void Raise(object component, string onEvent, EventArgs e)
+    {
+        for (Type t = component.GetType(); t != null; t = t.BaseType)
+        {
+            MethodInfo m = t.GetMethod(onEvent, Any | BindingFlags.DeclaredOnly, null, new[] { e.GetType() }, null);
+            if (m != null)
+            {
+                m.Invoke(component, new object[] { e });
+                return;
+            }
+        }
+        throw new MissingMethodException(component.GetType().Name, onEvent);
+    }
+
+    public static MouseEventArgs Left(int x = 1, int y = 1)
+    {
+        return new MouseEventArgs(MouseButtons.Left, 1, x, y, 0);
+    }
+
+    // runs the message loop until the condition holds or the time is up
+    public static bool Pump(Func<bool> until, int seconds)
+    {
+        Stopwatch watch = Stopwatch.StartNew();
+        while (!until())
+        {
+            if (watch.Elapsed.TotalSeconds > seconds)
+                return false;
+            Application.DoEvents();
+            Thread.Sleep(20);
+        }
+        return true;
+    }
+
+    // shows the form as Application.Run does and returns the texts of the message boxes its
+    // loading showed; tolerates Mono's ObjectDisposedException for a form that closes itself
+    // while it loads (.NET closes such a form quietly)
+    public static List<string> Show(Form form)
+    {
+        using (MessageBoxes boxes = new MessageBoxes())
+        {
+            try
+            {
+                form.Show();
+            }
+            catch (ObjectDisposedException)
+            {
+                Assert.True(form.IsDisposed);
+            }
+            Application.DoEvents();
+            return boxes.Texts;
+        }
+    }
+
+    // a WMI repository naming another machine, for this test process only
+    public static IDisposable Machine(string manufacturer, string model, string systemType)
+    {
+        string file = Path.GetTempFileName();
+        File.WriteAllText(file, "<wmi><Win32_ComputerSystem Manufacturer=\"" + manufacturer + "\" Model=\"" + model
+            + "\" SystemType=\"" + systemType + "\" /></wmi>");
+        return new Restore("WMI_REPOSITORY", file);
+    }
+
+    public static RegistryKey Key(string name)
+    {
+        return Registry.LocalMachine.CreateSubKey(name);
+    }
+
+    public static string Rotation()
+    {
+        using (RegistryKey key = Key(@"SOFTWARE\Microsoft\Windows\CurrentVersion\AutoRotation"))
+            return key.GetValue("Enable").ToString();
+    }
+
+    sealed class Restore : IDisposable
+    {
+        readonly string name, old;
+
+        public Restore(string name, string value)
+        {
+            this.name = name;
+            old = Environment.GetEnvironmentVariable(name);
+            Environment.SetEnvironmentVariable(name, value);
+        }
+
+        public void Dispose()
+        {
+            Environment.SetEnvironmentVariable(name, old);
+        }
+    }
+}
+
+// closes every message box shown while it is alive and keeps their texts
+sealed class MessageBoxes : IDisposable
+{
+    readonly System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 };
+    public readonly List<string> Texts = new List<string>();
+
+    public MessageBoxes()
+    {
+        timer.Tick += delegate
+        {
+            foreach (Form form in new List<Form>(EnumerateForms()))
+            {
+                if (form.GetType().Name == "MessageBoxForm")
+                {
+                    Texts.Add(Harness.Field<string>(form, "msgbox_text"));
+                    form.Close();
+                }
+            }
+        };
+        timer.Start();
+    }
+
+    static IEnumerable<Form> EnumerateForms()
+    {
+        foreach (Form form in Application.OpenForms)
+            yield return form;
+    }
+
+    public void Dispose()
+    {
+        timer.Dispose();
+    }
+}

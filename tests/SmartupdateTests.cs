@@ -1,0 +1,279 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Net;
+using System.Threading;
+using System.Windows.Forms;
+using Microsoft.Win32;
+using Smart_update;
+using Xunit;
+
+public class SmartupdateTests
+{
+    const string ChipsetKey = @"SYSTEM\ControlSet001\Control\Class\{4D36E97D-E325-11CE-BFC1-08002BE10318}\0000";
+    const string NoConnection = "Please check your internet connection first, then restart this application";
+
+    static Form1 Started()
+    {
+        Form1 form = new Form1();
+        Assert.Empty(Harness.Show(form));
+        return form;
+    }
+
+    static T Control<T>(Form1 form, string name) where T : Control
+    {
+        return Harness.Field<T>(form, name);
+    }
+
+    [Fact]
+    public void Start_lists_installed_and_offered_versions()
+    {
+        using (Form1 form = Started())
+        {
+            Assert.Equal("P2542", Control<Label>(form, "modelLabel").Text);
+            Button chipset = Control<Button>(form, "btn_chipset");
+            Assert.Equal("9.4.0.1017", chipset.Text);
+            Assert.True(chipset.Enabled && chipset.Visible);
+            Assert.Contains("9.3.0.1019", Control<Label>(form, "chipsetold").Text);
+            // current: greyed and disabled; installed newer or not installed: active; not offered: hidden
+            Assert.False(Control<Button>(form, "btn_intelme").Enabled);
+            Assert.True(Control<Button>(form, "btn_intelrps").Enabled);
+            Assert.True(Control<Button>(form, "btn_wifi").Enabled);
+            Assert.False(Control<Button>(form, "btn_osd").Visible);
+            Assert.True(Control<Control>(form, "customScrollbar1").Visible);
+        }
+    }
+
+    [Theory]
+    [InlineData("GIGABYTE", "P2542", "X86-based PC", "Smart Driver Agent only support Windows 8(64bit).")]
+    [InlineData("GIGABYTE", "Q1234", "x64-based PC", "Smart Driver Agent does not support this model")]
+    [InlineData("Another maker", "P2542", "x64-based PC", null)]
+    public void Refuses_another_machine_with_its_notice(string manufacturer, string model, string systemType, string notice)
+    {
+        using (Harness.Machine(manufacturer, model, systemType))
+        {
+            Form1 form = new Form1();
+            var texts = Harness.Show(form);
+            if (notice != null)
+                Assert.Equal(notice, texts[0]);
+            else
+                Assert.Empty(texts);
+            Assert.True(Harness.Pump(() => form.IsDisposed, 5));
+            Assert.Equal("1", Harness.Rotation());
+        }
+    }
+
+    [Fact]
+    public void Refuses_to_start_without_connection()
+    {
+        IWebProxy proxy = WebRequest.DefaultWebProxy;
+        WebRequest.DefaultWebProxy = new WebProxy("http://127.0.0.1:9/");
+        try
+        {
+            Form1 form = new Form1();
+            Assert.Equal(new[] { NoConnection }, Harness.Show(form));
+            Assert.True(Harness.Pump(() => form.IsDisposed, 5));
+        }
+        finally
+        {
+            WebRequest.DefaultWebProxy = proxy;
+        }
+    }
+
+    [Fact]
+    public void Update_downloads_and_runs_the_package_then_reads_the_list_again()
+    {
+        using (Form1 form = Started())
+        using (RegistryKey chipsetKey = Harness.Key(ChipsetKey))
+        {
+            try
+            {
+                Control<Button>(form, "btn_chipset").PerformClick();
+
+                Assert.Contains("http://driverupdate.vendor.example/driver/P2542/chipset.exe", File.ReadAllText(@"C:\Windows\temp\driver.xml"));
+                Assert.True(File.Exists(@"C:\Windows\temp\chipset.exe"));
+                Assert.Single(Process.GetProcessesByName("chipset"));
+                Assert.Equal(0, form.Opacity);
+                // hidden while the package runs: another click does nothing
+                Control<Button>(form, "btn_nvga").PerformClick();
+                Assert.DoesNotContain("nvga", File.ReadAllText(@"C:\Windows\temp\driver.xml"));
+
+                // the package installs the new version, ends, and the list comes back
+                chipsetKey.SetValue("DriverVersion", "9.4.0.1017");
+                Assert.True(Harness.Pump(() => form.Opacity >= 1, 20));
+                Assert.Empty(Process.GetProcessesByName("chipset"));
+                Assert.Contains("9.4.0.1017", Control<Label>(form, "chipsetold").Text);
+                Assert.False(Control<Button>(form, "btn_chipset").Enabled);
+            }
+            finally
+            {
+                chipsetKey.SetValue("DriverVersion", "9.3.0.1019");
+            }
+        }
+    }
+
+    [Fact]
+    public void Updating_itself_closes_the_program_after_starting_the_package()
+    {
+        Form1 form = Started();
+        Control<Button>(form, "btn_sda").PerformClick();
+        Assert.True(form.IsDisposed);
+        Assert.Single(Process.GetProcessesByName("sda"));
+    }
+
+    [Fact]
+    public void Watchdog_pauses_for_a_network_package_and_closes_when_the_server_is_gone()
+    {
+        Form1 form = Started();
+        System.Windows.Forms.Timer dead = Harness.Field<System.Windows.Forms.Timer>(form, "dead");
+        Assert.True(dead.Enabled);
+        Assert.Equal(5000, dead.Interval);
+
+        Control<Button>(form, "btn_lan").PerformClick();
+        Assert.False(dead.Enabled);
+        Assert.True(Harness.Pump(() => form.Opacity >= 1, 20));
+        Assert.True(dead.Enabled);
+
+        IWebProxy proxy = WebRequest.DefaultWebProxy;
+        WebRequest.DefaultWebProxy = new WebProxy("http://127.0.0.1:9/");
+        try
+        {
+            using (MessageBoxes boxes = new MessageBoxes())
+            {
+                Assert.True(Harness.Pump(() => form.IsDisposed, 8));
+                Assert.Equal(new[] { NoConnection }, boxes.Texts);
+            }
+        }
+        finally
+        {
+            WebRequest.DefaultWebProxy = proxy;
+        }
+    }
+
+    [Fact]
+    public void Minimizes_to_the_tray_icon_and_comes_back_on_a_double_click()
+    {
+        using (Form1 form = Started())
+        {
+            NotifyIcon icon = Harness.Field<NotifyIcon>(form, "appICON");
+            Harness.Raise(Control<Control>(form, "smaller"), "OnClick", EventArgs.Empty);
+            Assert.False(form.Visible);
+            Assert.True(icon.Visible);
+
+            Harness.Raise(icon, "OnMouseDoubleClick", Harness.Left());
+            Assert.True(form.Visible);
+            Assert.False(icon.Visible);
+        }
+    }
+
+    [Fact]
+    public void Close_deletes_the_downloaded_files_and_ends()
+    {
+        Form1 form = Started();
+        Harness.Raise(Control<Control>(form, "close"), "OnClick", EventArgs.Empty);
+        Assert.True(form.IsDisposed);
+        foreach (string file in new[] { "driver.xml", "P2542.xml", "modelname.xml", "alive.xml" })
+            Assert.False(File.Exists(@"C:\Windows\temp\" + file), file);
+    }
+
+    [Fact]
+    public void Rotation_is_locked_while_the_program_runs()
+    {
+        using (RegistryKey key = Harness.Key(@"SOFTWARE\Microsoft\Windows\CurrentVersion\AutoRotation"))
+            key.SetValue("Enable", "1");
+        Form1 form = new Form1();
+        Assert.Equal("0", Harness.Rotation());
+        Harness.Show(form);
+        Harness.Raise(Control<Control>(form, "close"), "OnClick", EventArgs.Empty);
+        Assert.Equal("1", Harness.Rotation());
+    }
+
+    [Fact]
+    public void The_scrollbar_scrolls_the_list()
+    {
+        using (Form1 form = Started())
+        {
+            Control scrollbar = Control<Control>(form, "customScrollbar1");
+            Panel list = Control<Panel>(form, "panel1");
+            Assert.Equal(0, list.AutoScrollPosition.Y);
+            Harness.Raise(scrollbar, "OnMouseDown", Harness.Left(7, scrollbar.Height - 30));
+            Assert.True(list.AutoScrollPosition.Y < 0);
+        }
+    }
+
+    [Fact]
+    public void A_press_on_the_background_starts_a_drag()
+    {
+        using (Form1 form = Started())
+            Harness.Raise(form, "OnMouseDown", Harness.Left());
+    }
+
+    [Fact]
+    public void The_vendor_link_opens_in_the_browser()
+    {
+        string bin = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString());
+        string opened = Path.Combine(bin, "opened");
+        Directory.CreateDirectory(bin);
+        File.WriteAllText(Path.Combine(bin, "iexplore.exe"), "#!/bin/sh\necho \"$@\" > '" + opened + "'\n");
+        Process.Start("chmod", "+x '" + Path.Combine(bin, "iexplore.exe") + "'").WaitForExit();
+        string path = Environment.GetEnvironmentVariable("PATH");
+        Environment.SetEnvironmentVariable("PATH", bin + ":" + path);
+        try
+        {
+            using (Form1 form = Started())
+            {
+                LinkLabel link = Control<LinkLabel>(form, "linkLabel1");
+                Harness.Raise(link, "OnLinkClicked", new LinkLabelLinkClickedEventArgs(link.Links[0]));
+                Assert.True(Harness.Pump(() => File.Exists(opened), 5));
+                Assert.Equal(link.Text, File.ReadAllText(opened).Trim());
+            }
+        }
+        finally
+        {
+            Environment.SetEnvironmentVariable("PATH", path);
+        }
+    }
+
+    [Fact]
+    public void A_second_copy_ends_itself()
+    {
+        string exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Smart Driver Agent.exe");
+        Process first = Process.Start(new ProcessStartInfo("mono", "\"" + exe + "\"") { UseShellExecute = false });
+        try
+        {
+            // the first copy runs on; this process names its own children by the program it
+            // started ("mono"), so only the second copy sees the first by name
+            Assert.False(first.WaitForExit(6000));
+            using (Process second = Process.Start(new ProcessStartInfo("mono", "\"" + exe + "\"") { UseShellExecute = false }))
+            {
+                bool ended = second.WaitForExit(20000);
+                if (!ended)
+                    second.Kill();
+                Assert.True(ended);
+            }
+            Assert.False(first.HasExited);
+        }
+        finally
+        {
+            first.Kill();
+        }
+    }
+
+    [Fact]
+    public void Buttons_swap_their_images_when_pressed_and_left()
+    {
+        using (Form1 form = Started())
+        {
+            foreach (string name in new[] { "btn_chipset", "close", "smaller" })
+            {
+                Control button = Control<Control>(form, name);
+                var before = button.BackgroundImage;
+                Harness.Raise(button, "OnMouseDown", Harness.Left());
+                var pressed = button.BackgroundImage;
+                Harness.Raise(button, "OnMouseLeave", EventArgs.Empty);
+                Assert.NotSame(before, pressed);
+                Assert.NotSame(pressed, button.BackgroundImage);
+            }
+        }
+    }
+}

@@ -1,0 +1,89 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Windows.Forms;
+using Microsoft.Win32;
+using urgent;
+using Xunit;
+
+public class UrgentTests
+{
+    const string RunOnce = @"SOFTWARE\Microsoft\Windows\CurrentVersion\RunOnce";
+    const string LanKey = @"SYSTEM\ControlSet001\Control\Class\{4D36E972-E325-11CE-BFC1-08002BE10318}\0000";
+
+    static T Control<T>(Form1 form, string name) where T : Control
+    {
+        return Harness.Field<T>(form, name);
+    }
+
+    [Fact]
+    public void At_login_it_registers_clears_old_installers_and_offers_the_outdated_driver()
+    {
+        using (RegistryKey runOnce = Harness.Key(RunOnce))
+            runOnce.DeleteValue("SmartDriverAgent", false);
+        Directory.CreateDirectory(@"C:\Windows\temp\ur\");
+        File.WriteAllText(@"C:\Windows\temp\ur\old.exe", "");
+
+        using (Form1 form = new Form1())
+        {
+            Assert.Empty(Harness.Show(form));
+            using (RegistryKey runOnce = Harness.Key(RunOnce))
+                Assert.Equal(@"C:\Program Files\NORRANO\Smart Driver Agent\urgent.exe", runOnce.GetValue("SmartDriverAgent"));
+            Assert.False(File.Exists(@"C:\Windows\temp\ur\old.exe"));
+            Assert.True(form.Visible);
+            Assert.Equal(1.0, form.Opacity);
+            Assert.True(Control<Label>(form, "label1").Visible);
+            Assert.Equal("Important driver need to Update", Control<Label>(form, "label1").Text);
+        }
+    }
+
+    [Fact]
+    public void At_login_with_nothing_due_it_deletes_the_catalogue_and_exits_unseen()
+    {
+        using (RegistryKey lan = Harness.Key(LanKey))
+        {
+            lan.SetValue("DriverVersion", "8.10.1128.2012");
+            try
+            {
+                Form1 form = new Form1();
+                Assert.Empty(Harness.Show(form));
+                Assert.True(form.IsDisposed);
+                Assert.Equal(0, form.Opacity);
+                Assert.False(File.Exists(@"C:\Windows\Temp\P2542urgent.xml"));
+            }
+            finally
+            {
+                lan.SetValue("DriverVersion", "8.1.1121.2012");
+            }
+        }
+    }
+
+    [Fact]
+    public void Start_downloads_the_first_outdated_driver_and_runs_it()
+    {
+        Form1 form = new Form1();
+        Harness.Show(form);
+        Control<Button>(form, "button1").PerformClick();
+
+        Assert.Equal("100%", Control<Label>(form, "label6").Text);
+        Assert.True(File.Exists(@"C:\Windows\temp\ur\lan.exe"));
+        Assert.True(Harness.Pump(() => form.IsDisposed, 8));
+        Assert.Single(Process.GetProcessesByName("lan"));
+    }
+
+    [Fact]
+    public void The_start_button_swaps_its_images_when_pressed_and_left()
+    {
+        using (Form1 form = new Form1())
+        {
+            Harness.Show(form);
+            Button button = Control<Button>(form, "button1");
+            var before = button.BackgroundImage;
+            Harness.Raise(button, "OnMouseDown", Harness.Left());
+            var pressed = button.BackgroundImage;
+            Harness.Raise(button, "OnMouseLeave", EventArgs.Empty);
+            Assert.NotSame(before, pressed);
+            Assert.NotSame(pressed, button.BackgroundImage);
+        }
+    }
+}
