@@ -46,6 +46,18 @@ static class Harness
         return new MouseEventArgs(MouseButtons.Left, 1, x, y, 0);
     }
 
+    // a press puts the pressed image on the button, leaving it puts the plain one back (the
+    // placeholder art is the same blank picture, so the images are told apart as objects)
+    public static void AssertSwapsImages(Control button)
+    {
+        var before = button.BackgroundImage;
+        Raise(button, "OnMouseDown", Left());
+        var pressed = button.BackgroundImage;
+        Raise(button, "OnMouseLeave", EventArgs.Empty);
+        Assert.NotSame(before, pressed);
+        Assert.NotSame(pressed, button.BackgroundImage);
+    }
+
     // runs the message loop until the condition holds or the time is up
     public static bool Pump(Func<bool> until, int seconds)
     {

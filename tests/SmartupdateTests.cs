@@ -265,15 +265,7 @@ public class SmartupdateTests
         using (Form1 form = Started())
         {
             foreach (string name in new[] { "btn_chipset", "close", "smaller" })
-            {
-                Control button = Control<Control>(form, name);
-                var before = button.BackgroundImage;
-                Harness.Raise(button, "OnMouseDown", Harness.Left());
-                var pressed = button.BackgroundImage;
-                Harness.Raise(button, "OnMouseLeave", EventArgs.Empty);
-                Assert.NotSame(before, pressed);
-                Assert.NotSame(pressed, button.BackgroundImage);
-            }
+                Harness.AssertSwapsImages(Control<Control>(form, name));
         }
     }
 }

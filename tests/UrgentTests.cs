@@ -77,13 +77,7 @@ public class UrgentTests
         using (Form1 form = new Form1())
         {
             Harness.Show(form);
-            Button button = Control<Button>(form, "button1");
-            var before = button.BackgroundImage;
-            Harness.Raise(button, "OnMouseDown", Harness.Left());
-            var pressed = button.BackgroundImage;
-            Harness.Raise(button, "OnMouseLeave", EventArgs.Empty);
-            Assert.NotSame(before, pressed);
-            Assert.NotSame(pressed, button.BackgroundImage);
+            Harness.AssertSwapsImages(Control<Button>(form, "button1"));
         }
     }
 }
