@@ -81,6 +81,23 @@ public class SmartupdateTests
     }
 
     [Fact]
+    public void A_device_entry_without_description_stops_the_start()
+    {
+        string broken = ChipsetKey.Replace(@"\0000", @"\0009");
+        Harness.Key(broken).Close();
+        try
+        {
+            Form1 form = new Form1();
+            Assert.Equal("Error Code:2", Harness.Show(form)[0]);
+            Assert.True(Harness.Pump(() => form.IsDisposed, 5));
+        }
+        finally
+        {
+            Registry.LocalMachine.DeleteSubKeyTree(broken);
+        }
+    }
+
+    [Fact]
     public void Update_downloads_and_runs_the_package_then_reads_the_list_again()
     {
         using (Form1 form = Started())
