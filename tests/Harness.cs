@@ -4,6 +4,8 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
+using System.Net;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -21,9 +23,9 @@ static class Harness
         return (T)owner.GetType().GetField(name, Any).GetValue(owner);
     }
 
-    public static void SetField(object owner, string name, object value)
+    public static T Control<T>(Form form, string name) where T : Control
     {
-        owner.GetType().GetField(name, Any).SetValue(owner, value);
+        return Field<T>(form, name);
     }
 
     // raises an event the way a control does, through its protected On<Event> method
@@ -98,7 +100,17 @@ static class Harness
         string file = Path.GetTempFileName();
         File.WriteAllText(file, "<wmi><Win32_ComputerSystem Manufacturer=\"" + manufacturer + "\" Model=\"" + model
             + "\" SystemType=\"" + systemType + "\" /></wmi>");
-        return new Restore("WMI_REPOSITORY", file);
+        string old = Environment.GetEnvironmentVariable("WMI_REPOSITORY");
+        Environment.SetEnvironmentVariable("WMI_REPOSITORY", file);
+        return new Undo(() => Environment.SetEnvironmentVariable("WMI_REPOSITORY", old));
+    }
+
+    // the update servers out of reach, for this test process only
+    public static IDisposable NoConnection()
+    {
+        IWebProxy proxy = WebRequest.DefaultWebProxy;
+        WebRequest.DefaultWebProxy = new WebProxy("http://127.0.0.1:9/");
+        return new Undo(() => WebRequest.DefaultWebProxy = proxy);
     }
 
     public static RegistryKey Key(string name)
@@ -106,26 +118,26 @@ static class Harness
         return Registry.LocalMachine.CreateSubKey(name);
     }
 
+    public const string AutoRotation = @"SOFTWARE\Microsoft\Windows\CurrentVersion\AutoRotation";
+
     public static string Rotation()
     {
-        using (RegistryKey key = Key(@"SOFTWARE\Microsoft\Windows\CurrentVersion\AutoRotation"))
+        using (RegistryKey key = Key(AutoRotation))
             return key.GetValue("Enable").ToString();
     }
 
-    sealed class Restore : IDisposable
+    sealed class Undo : IDisposable
     {
-        readonly string name, old;
+        readonly Action undo;
 
-        public Restore(string name, string value)
+        public Undo(Action undo)
         {
-            this.name = name;
-            old = Environment.GetEnvironmentVariable(name);
-            Environment.SetEnvironmentVariable(name, value);
+            this.undo = undo;
         }
 
         public void Dispose()
         {
-            Environment.SetEnvironmentVariable(name, old);
+            undo();
         }
     }
 }
@@ -140,7 +152,7 @@ sealed class MessageBoxes : IDisposable
     {
         timer.Tick += delegate
         {
-            foreach (Form form in new List<Form>(EnumerateForms()))
+            foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
             {
                 if (form.GetType().Name == "MessageBoxForm")
                 {
@@ -150,12 +162,6 @@ sealed class MessageBoxes : IDisposable
             }
         };
         timer.Start();
-    }
-
-    static IEnumerable<Form> EnumerateForms()
-    {
-        foreach (Form form in Application.OpenForms)
-            yield return form;
     }
 
     public void Dispose()

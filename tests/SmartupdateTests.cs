@@ -1,12 +1,11 @@
 using System;
 using System.Diagnostics;
 using System.IO;
-using System.Net;
-using System.Threading;
 using System.Windows.Forms;
 using Microsoft.Win32;
 using Smart_update;
 using Xunit;
+using static Harness;
 
 public class SmartupdateTests
 {
@@ -18,11 +17,6 @@ public class SmartupdateTests
         Form1 form = new Form1();
         Assert.Empty(Harness.Show(form));
         return form;
-    }
-
-    static T Control<T>(Form1 form, string name) where T : Control
-    {
-        return Harness.Field<T>(form, name);
     }
 
     [Fact]
@@ -66,17 +60,11 @@ public class SmartupdateTests
     [Fact]
     public void Refuses_to_start_without_connection()
     {
-        IWebProxy proxy = WebRequest.DefaultWebProxy;
-        WebRequest.DefaultWebProxy = new WebProxy("http://127.0.0.1:9/");
-        try
+        using (Harness.NoConnection())
         {
             Form1 form = new Form1();
             Assert.Equal(new[] { NoConnection }, Harness.Show(form));
             Assert.True(Harness.Pump(() => form.IsDisposed, 5));
-        }
-        finally
-        {
-            WebRequest.DefaultWebProxy = proxy;
         }
     }
 
@@ -151,19 +139,11 @@ public class SmartupdateTests
         Assert.True(Harness.Pump(() => form.Opacity >= 1, 20));
         Assert.True(dead.Enabled);
 
-        IWebProxy proxy = WebRequest.DefaultWebProxy;
-        WebRequest.DefaultWebProxy = new WebProxy("http://127.0.0.1:9/");
-        try
+        using (Harness.NoConnection())
+        using (MessageBoxes boxes = new MessageBoxes())
         {
-            using (MessageBoxes boxes = new MessageBoxes())
-            {
-                Assert.True(Harness.Pump(() => form.IsDisposed, 8));
-                Assert.Equal(new[] { NoConnection }, boxes.Texts);
-            }
-        }
-        finally
-        {
-            WebRequest.DefaultWebProxy = proxy;
+            Assert.True(Harness.Pump(() => form.IsDisposed, 8));
+            Assert.Equal(new[] { NoConnection }, boxes.Texts);
         }
     }
 
@@ -196,7 +176,7 @@ public class SmartupdateTests
     [Fact]
     public void Rotation_is_locked_while_the_program_runs()
     {
-        using (RegistryKey key = Harness.Key(@"SOFTWARE\Microsoft\Windows\CurrentVersion\AutoRotation"))
+        using (RegistryKey key = Harness.Key(Harness.AutoRotation))
             key.SetValue("Enable", "1");
         Form1 form = new Form1();
         Assert.Equal("0", Harness.Rotation());

@@ -5,16 +5,12 @@ using System.Windows.Forms;
 using Microsoft.Win32;
 using urgent;
 using Xunit;
+using static Harness;
 
 public class UrgentTests
 {
     const string RunOnce = @"SOFTWARE\Microsoft\Windows\CurrentVersion\RunOnce";
     const string LanKey = @"SYSTEM\ControlSet001\Control\Class\{4D36E972-E325-11CE-BFC1-08002BE10318}\0000";
-
-    static T Control<T>(Form1 form, string name) where T : Control
-    {
-        return Harness.Field<T>(form, name);
-    }
 
     [Fact]
     public void At_login_it_registers_clears_old_installers_and_offers_the_outdated_driver()

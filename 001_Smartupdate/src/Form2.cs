@@ -11,7 +11,6 @@ namespace WindowsFormsApplication1
         string goal = "C:\\Windows\\temp\\";
         string downloadLINK;
         string savePath;
-        int showQ;
 
         public Form2()
         {
@@ -54,7 +53,7 @@ namespace WindowsFormsApplication1
                     so.Write(by, 0, osize);
                     osize = st.Read(by, 0, (int)by.Length);
                     percent = (float)totalDownloadedByte / (float)totalBytes * 100;
-                    showQ = Convert.ToInt32(percent);
+                    int showQ = Convert.ToInt32(percent);
                     label4.Text = showQ + "%";
                     Application.DoEvents();
                 }
