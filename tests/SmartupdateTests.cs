@@ -31,6 +31,7 @@ public class SmartupdateTests
             Assert.Contains("9.3.0.1019", Control<Label>(form, "chipsetold").Text);
             // current: greyed and disabled; installed newer or not installed: active; not offered: hidden
             Assert.False(Control<Button>(form, "btn_intelme").Enabled);
+            Assert.Equal(System.Drawing.Color.Gray, Control<Button>(form, "btn_intelme").ForeColor);
             Assert.True(Control<Button>(form, "btn_intelrps").Enabled);
             Assert.True(Control<Button>(form, "btn_wifi").Enabled);
             Assert.False(Control<Button>(form, "btn_osd").Visible);
@@ -95,7 +96,9 @@ public class SmartupdateTests
             {
                 Control<Button>(form, "btn_chipset").PerformClick();
 
-                Assert.Contains("http://driverupdate.vendor.example/driver/P2542/chipset.exe", File.ReadAllText(@"C:\Windows\temp\driver.xml"));
+                string driverXml = File.ReadAllText(@"C:\Windows\temp\driver.xml");
+                Assert.Contains("<downloadLINK>http://driverupdate.vendor.example/driver/P2542/chipset.exe</downloadLINK>", driverXml);
+                Assert.Contains(@"<savePath>C:\Windows\temp\chipset.exe</savePath>", driverXml);
                 Assert.True(File.Exists(@"C:\Windows\temp\chipset.exe"));
                 Assert.Single(Process.GetProcessesByName("chipset"));
                 Assert.Equal(0, form.Opacity);

@@ -54,6 +54,33 @@ public class UrgentTests
         }
     }
 
+    // step_5 marks an installed version newer than the offered one, and an offered driver that
+    // is not installed, as due, like an outdated one
+    [Theory]
+    [InlineData("DriverVersion", "9.0.0.0")]
+    [InlineData("DriverDesc", "Another network adapter")]
+    public void An_installed_newer_or_missing_driver_is_due_too(string name, string value)
+    {
+        using (RegistryKey lan = Harness.Key(LanKey))
+        {
+            object original = lan.GetValue(name);
+            lan.SetValue(name, value);
+            try
+            {
+                using (Form1 form = new Form1())
+                {
+                    Assert.Empty(Harness.Show(form));
+                    Assert.True(form.Visible);
+                    Assert.Equal("Important driver need to Update", Control<Label>(form, "label1").Text);
+                }
+            }
+            finally
+            {
+                lan.SetValue(name, original);
+            }
+        }
+    }
+
     [Fact]
     public void Start_downloads_the_first_outdated_driver_and_runs_it()
     {
