@@ -118,6 +118,18 @@ static class Harness
         return Registry.LocalMachine.CreateSubKey(name);
     }
 
+    // a registry value changed, for as long as the test needs it; the old value comes back
+    public static IDisposable Value(string key, string name, object value)
+    {
+        object old;
+        using (RegistryKey k = Key(key))
+        {
+            old = k.GetValue(name);
+            k.SetValue(name, value);
+        }
+        return new Undo(() => { using (RegistryKey k = Key(key)) k.SetValue(name, old); });
+    }
+
     public const string AutoRotation = @"SOFTWARE\Microsoft\Windows\CurrentVersion\AutoRotation";
 
     public static string Rotation()

@@ -90,32 +90,26 @@ public class SmartupdateTests
     public void Update_downloads_and_runs_the_package_then_reads_the_list_again()
     {
         using (Form1 form = Started())
-        using (RegistryKey chipsetKey = Harness.Key(ChipsetKey))
         {
-            try
+            Control<Button>(form, "btn_chipset").PerformClick();
+
+            string driverXml = File.ReadAllText(@"C:\Windows\temp\driver.xml");
+            Assert.Contains("<downloadLINK>http://driverupdate.vendor.example/driver/P2542/chipset.exe</downloadLINK>", driverXml);
+            Assert.Contains(@"<savePath>C:\Windows\temp\chipset.exe</savePath>", driverXml);
+            Assert.True(File.Exists(@"C:\Windows\temp\chipset.exe"));
+            Assert.Single(Process.GetProcessesByName("chipset"));
+            Assert.Equal(0, form.Opacity);
+            // hidden while the package runs: another click does nothing
+            Control<Button>(form, "btn_nvga").PerformClick();
+            Assert.DoesNotContain("nvga", File.ReadAllText(@"C:\Windows\temp\driver.xml"));
+
+            // the package installs the new version, ends, and the list comes back
+            using (Harness.Value(ChipsetKey, "DriverVersion", "9.4.0.1017"))
             {
-                Control<Button>(form, "btn_chipset").PerformClick();
-
-                string driverXml = File.ReadAllText(@"C:\Windows\temp\driver.xml");
-                Assert.Contains("<downloadLINK>http://driverupdate.vendor.example/driver/P2542/chipset.exe</downloadLINK>", driverXml);
-                Assert.Contains(@"<savePath>C:\Windows\temp\chipset.exe</savePath>", driverXml);
-                Assert.True(File.Exists(@"C:\Windows\temp\chipset.exe"));
-                Assert.Single(Process.GetProcessesByName("chipset"));
-                Assert.Equal(0, form.Opacity);
-                // hidden while the package runs: another click does nothing
-                Control<Button>(form, "btn_nvga").PerformClick();
-                Assert.DoesNotContain("nvga", File.ReadAllText(@"C:\Windows\temp\driver.xml"));
-
-                // the package installs the new version, ends, and the list comes back
-                chipsetKey.SetValue("DriverVersion", "9.4.0.1017");
                 Assert.True(Harness.Pump(() => form.Opacity >= 1, 20));
                 Assert.Empty(Process.GetProcessesByName("chipset"));
                 Assert.Contains("9.4.0.1017", Control<Label>(form, "chipsetold").Text);
                 Assert.False(Control<Button>(form, "btn_chipset").Enabled);
-            }
-            finally
-            {
-                chipsetKey.SetValue("DriverVersion", "9.3.0.1019");
             }
         }
     }

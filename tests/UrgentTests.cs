@@ -36,21 +36,13 @@ public class UrgentTests
     [Fact]
     public void At_login_with_nothing_due_it_deletes_the_catalogue_and_exits_unseen()
     {
-        using (RegistryKey lan = Harness.Key(LanKey))
+        using (Harness.Value(LanKey, "DriverVersion", "8.10.1128.2012"))
         {
-            lan.SetValue("DriverVersion", "8.10.1128.2012");
-            try
-            {
-                Form1 form = new Form1();
-                Assert.Empty(Harness.Show(form));
-                Assert.True(form.IsDisposed);
-                Assert.Equal(0, form.Opacity);
-                Assert.False(File.Exists(@"C:\Windows\Temp\P2542urgent.xml"));
-            }
-            finally
-            {
-                lan.SetValue("DriverVersion", "8.1.1121.2012");
-            }
+            Form1 form = new Form1();
+            Assert.Empty(Harness.Show(form));
+            Assert.True(form.IsDisposed);
+            Assert.Equal(0, form.Opacity);
+            Assert.False(File.Exists(@"C:\Windows\Temp\P2542urgent.xml"));
         }
     }
 
@@ -61,23 +53,12 @@ public class UrgentTests
     [InlineData("DriverDesc", "Another network adapter")]
     public void An_installed_newer_or_missing_driver_is_due_too(string name, string value)
     {
-        using (RegistryKey lan = Harness.Key(LanKey))
+        using (Harness.Value(LanKey, name, value))
+        using (Form1 form = new Form1())
         {
-            object original = lan.GetValue(name);
-            lan.SetValue(name, value);
-            try
-            {
-                using (Form1 form = new Form1())
-                {
-                    Assert.Empty(Harness.Show(form));
-                    Assert.True(form.Visible);
-                    Assert.Equal("Important driver need to Update", Control<Label>(form, "label1").Text);
-                }
-            }
-            finally
-            {
-                lan.SetValue(name, original);
-            }
+            Assert.Empty(Harness.Show(form));
+            Assert.True(form.Visible);
+            Assert.Equal("Important driver need to Update", Control<Label>(form, "label1").Text);
         }
     }
 
