@@ -11,7 +11,7 @@ dotnet build Smartupdate.slnx -nologo -v q
 run=$root/run
 rm -rf "$run"
 mkdir -p "$run/c/windows/temp" "$run/c/program files/norrano/smart driver agent" "$run/registry"
-gcc -shared -fPIC -O2 -o "$run/libwindows.so" stubs/windows/windows.c -ldl
+gcc -shared -fPIC -O2 -o "$run/libwindows.so" stubs/windows/windows.c -ldl -lX11
 gcc -O2 -o "$run/setup" stubs/windows/setup.c
 cp "001_Smartupdate/bin/Debug/net48/Smart Driver Agent.exe" "$run/c/program files/norrano/smart driver agent/smart driver agent.exe"
 cp -r stubs/server/www "$run/www"

@@ -196,22 +196,27 @@ public class SmartupdateTests
     }
 
     [Fact]
-    public void A_press_on_the_background_starts_a_drag()
+    public void Dragging_the_background_moves_the_window()
     {
         using (Form1 form = Started())
-            Harness.Raise(form, "OnMouseDown", Harness.Left());
+        {
+            System.Drawing.Point background = new System.Drawing.Point(400, 50), start = form.Location;
+            Assert.Null(form.GetChildAtPoint(background));
+            background = form.PointToScreen(background);
+            // the real left button goes down on the background; another process drags it 40,30 and lets go
+            Process.Start(new ProcessStartInfo("xdotool", "mousemove " + background.X + " " + background.Y + " mousedown 1") { UseShellExecute = false }).WaitForExit();
+            Process.Start(new ProcessStartInfo("sh", "-c 'sleep 1; xdotool mousemove_relative 40 30; sleep 0.5; xdotool mouseup 1'") { UseShellExecute = false });
+            Assert.True(Harness.Pump(() => form.Location == start + new System.Drawing.Size(40, 30), 10), form.Location.ToString());
+        }
     }
 
     [Fact]
     public void The_vendor_link_opens_in_the_browser()
     {
-        string bin = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString());
-        string opened = Path.Combine(bin, "opened");
-        Directory.CreateDirectory(bin);
-        File.WriteAllText(Path.Combine(bin, "iexplore.exe"), "#!/bin/sh\necho \"$@\" > '" + opened + "'\n");
-        Process.Start("chmod", "+x '" + Path.Combine(bin, "iexplore.exe") + "'").WaitForExit();
-        string path = Environment.GetEnvironmentVariable("PATH");
-        Environment.SetEnvironmentVariable("PATH", bin + ":" + path);
+        // the browser stand-in that run.sh puts on PATH writes the address to IEXPLORE_LOG
+        string opened = Path.GetTempFileName();
+        File.Delete(opened);
+        Environment.SetEnvironmentVariable("IEXPLORE_LOG", opened);
         try
         {
             using (Form1 form = Started())
@@ -220,11 +225,12 @@ public class SmartupdateTests
                 Harness.Raise(link, "OnLinkClicked", new LinkLabelLinkClickedEventArgs(link.Links[0]));
                 Assert.True(Harness.Pump(() => File.Exists(opened), 5));
                 Assert.Equal(link.Text, File.ReadAllText(opened).Trim());
+                Assert.False(form.IsDisposed);
             }
         }
         finally
         {
-            Environment.SetEnvironmentVariable("PATH", path);
+            Environment.SetEnvironmentVariable("IEXPLORE_LOG", null);
         }
     }
 

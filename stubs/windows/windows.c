@@ -9,7 +9,9 @@
  *  - a process is named after its .exe: readlink of /proc/N/exe answers, for a mono process, with
  *    the first argument on its command line that ends in ".exe";
  *  - user32's ReleaseCapture and SendMessage (Form1_MouseDown), mapped to this library by a dllmap;
- *    no window manager runs under Xvfb, so they return as Windows would and move nothing.
+ *    no window manager runs under Xvfb, so SendMessage's WM_NCLBUTTONDOWN with HTCAPTION makes the
+ *    move itself, as Windows' move loop does: the top-level window follows the pointer until the
+ *    left button is let go.
  */
 #define _GNU_SOURCE
 #include <ctype.h>
@@ -23,7 +25,9 @@
 #include <string.h>
 #include <strings.h>
 #include <sys/stat.h>
+#include <time.h>
 #include <unistd.h>
+#include <X11/Xlib.h>
 
 #define REAL(name) static __typeof__(name) *real; if (!real) real = dlsym(RTLD_NEXT, #name)
 
@@ -208,5 +212,30 @@ int ReleaseCapture(void)
 
 int SendMessage(int hwnd, int msg, int wparam, int lparam)
 {
+	Display *display;
+	Window window = (Window)(unsigned int)hwnd, root, parent, child, *children;
+	XWindowAttributes at;
+	int x0, y0, x, y, wx, wy;
+	unsigned int n, mask;
+	struct timespec pause = { 0, 10000000 };
+
+	if (msg != 0xA1 || wparam != 2 || !(display = XOpenDisplay(NULL)))
+		return 0;
+	/* up to the top-level window, the child of the root */
+	while (XQueryTree(display, window, &root, &parent, &children, &n)) {
+		if (children)
+			XFree(children);
+		if (parent == root)
+			break;
+		window = parent;
+	}
+	XGetWindowAttributes(display, window, &at);
+	XQueryPointer(display, root, &root, &child, &x0, &y0, &wx, &wy, &mask);
+	while (XQueryPointer(display, root, &root, &child, &x, &y, &wx, &wy, &mask) && (mask & Button1Mask)) {
+		XMoveWindow(display, window, at.x + x - x0, at.y + y - y0);
+		XFlush(display);
+		nanosleep(&pause, NULL);
+	}
+	XCloseDisplay(display);
 	return 0;
 }
