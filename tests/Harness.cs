@@ -100,9 +100,15 @@ static class Harness
         string file = Path.GetTempFileName();
         File.WriteAllText(file, "<wmi><Win32_ComputerSystem Manufacturer=\"" + manufacturer + "\" Model=\"" + model
             + "\" SystemType=\"" + systemType + "\" /></wmi>");
-        string old = Environment.GetEnvironmentVariable("WMI_REPOSITORY");
-        Environment.SetEnvironmentVariable("WMI_REPOSITORY", file);
-        return new Undo(() => Environment.SetEnvironmentVariable("WMI_REPOSITORY", old));
+        return Variable("WMI_REPOSITORY", file);
+    }
+
+    // an environment variable set for this test process only; the old value comes back
+    public static IDisposable Variable(string name, string value)
+    {
+        string old = Environment.GetEnvironmentVariable(name);
+        Environment.SetEnvironmentVariable(name, value);
+        return new Undo(() => Environment.SetEnvironmentVariable(name, old));
     }
 
     // the update servers out of reach, for this test process only

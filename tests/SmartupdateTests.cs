@@ -216,21 +216,14 @@ public class SmartupdateTests
         // the browser stand-in that run.sh puts on PATH writes the address to IEXPLORE_LOG
         string opened = Path.GetTempFileName();
         File.Delete(opened);
-        Environment.SetEnvironmentVariable("IEXPLORE_LOG", opened);
-        try
+        using (Harness.Variable("IEXPLORE_LOG", opened))
+        using (Form1 form = Started())
         {
-            using (Form1 form = Started())
-            {
-                LinkLabel link = Control<LinkLabel>(form, "linkLabel1");
-                Harness.Raise(link, "OnLinkClicked", new LinkLabelLinkClickedEventArgs(link.Links[0]));
-                Assert.True(Harness.Pump(() => File.Exists(opened), 5));
-                Assert.Equal(link.Text, File.ReadAllText(opened).Trim());
-                Assert.False(form.IsDisposed);
-            }
-        }
-        finally
-        {
-            Environment.SetEnvironmentVariable("IEXPLORE_LOG", null);
+            LinkLabel link = Control<LinkLabel>(form, "linkLabel1");
+            Harness.Raise(link, "OnLinkClicked", new LinkLabelLinkClickedEventArgs(link.Links[0]));
+            Assert.True(Harness.Pump(() => File.Exists(opened), 5));
+            Assert.Equal(link.Text, File.ReadAllText(opened).Trim());
+            Assert.False(form.IsDisposed);
         }
     }
 
