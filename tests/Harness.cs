@@ -76,9 +76,13 @@ static class Harness
 
     // shows the form as Application.Run does and returns the texts of the message boxes its
     // loading showed; tolerates Mono's ObjectDisposedException for a form that closes itself
-    // while it loads (.NET closes such a form quietly)
+    // while it loads (.NET closes such a form quietly), but not an exception that the loading
+    // leaves unhandled (Mono hands it to Application.ThreadException)
     public static List<string> Show(Form form)
     {
+        Exception unhandled = null;
+        ThreadExceptionEventHandler fail = (sender, e) => unhandled = e.Exception;
+        Application.ThreadException += fail;
         using (MessageBoxes boxes = new MessageBoxes())
         {
             try
@@ -89,7 +93,12 @@ static class Harness
             {
                 Assert.True(form.IsDisposed);
             }
+            finally
+            {
+                Application.ThreadException -= fail;
+            }
             Application.DoEvents();
+            Assert.Null(unhandled);
             return boxes.Texts;
         }
     }
@@ -101,6 +110,26 @@ static class Harness
         File.WriteAllText(file, "<wmi><Win32_ComputerSystem Manufacturer=\"" + manufacturer + "\" Model=\"" + model
             + "\" SystemType=\"" + systemType + "\" /></wmi>");
         return Variable("WMI_REPOSITORY", file);
+    }
+
+    // a P2742 whose Realtek Bluetooth and Hotkey programs are installed without their
+    // uninstall entries, for this test process only
+    public static IDisposable P2742WithoutUninstallEntries()
+    {
+        IDisposable machine = Machine("GIGABYTE", "P2742", "x64-based PC");
+        string[] programs = { "program files (x86)/realtek/realtek bluetooth/btserver.exe", "program files (x86)/hotkey/hotkey.exe" };
+        foreach (string program in programs)
+        {
+            string file = Path.Combine(Environment.GetEnvironmentVariable("WINDOWS_C"), program);
+            Directory.CreateDirectory(Path.GetDirectoryName(file));
+            File.WriteAllText(file, "");
+        }
+        return new Undo(() =>
+        {
+            foreach (string program in programs)
+                File.Delete(Path.Combine(Environment.GetEnvironmentVariable("WINDOWS_C"), program));
+            machine.Dispose();
+        });
     }
 
     // an environment variable set for this test process only; the old value comes back

@@ -45,16 +45,16 @@ public class SmartupdateTests
     [InlineData("Another maker", "P2542", "x64-based PC", null)]
     public void Refuses_another_machine_with_its_notice(string manufacturer, string model, string systemType, string notice)
     {
+        File.Delete(@"C:\Windows\temp\modelname.xml");
         using (Harness.Machine(manufacturer, model, systemType))
         {
             Form1 form = new Form1();
             var texts = Harness.Show(form);
-            if (notice != null)
-                Assert.Equal(notice, texts[0]);
-            else
-                Assert.Empty(texts);
+            Assert.Equal(notice != null ? new[] { notice } : new string[0], texts);
             Assert.True(Harness.Pump(() => form.IsDisposed, 5));
             Assert.Equal("1", Harness.Rotation());
+            // the start ends with the refusal: no catalogue is fetched
+            Assert.False(File.Exists(@"C:\Windows\temp\modelname.xml"));
         }
     }
 
@@ -69,20 +69,59 @@ public class SmartupdateTests
         }
     }
 
-    [Fact]
-    public void A_device_entry_without_description_stops_the_start()
+    // a device entry without description is skipped; an empty one stops the start with
+    // Error Code:2 and nothing after it
+    [Theory]
+    [InlineData(null)]
+    [InlineData("")]
+    public void A_device_entry_without_description_is_skipped_and_an_empty_one_stops_the_start(string description)
     {
         string broken = ChipsetKey.Replace(@"\0000", @"\0009");
-        Harness.Key(broken).Close();
+        using (RegistryKey key = Harness.Key(broken))
+            if (description != null)
+                key.SetValue("DriverDesc", description);
         try
         {
             Form1 form = new Form1();
-            Assert.Equal("Error Code:2", Harness.Show(form)[0]);
+            var texts = Harness.Show(form);
+            if (description == null)
+            {
+                Assert.Empty(texts);
+                Assert.Contains("9.3.0.1019", Control<Label>(form, "chipsetold").Text);
+                form.Dispose();
+                return;
+            }
+            Assert.Equal(new[] { "Error Code:2" }, texts);
             Assert.True(Harness.Pump(() => form.IsDisposed, 5));
         }
         finally
         {
             Registry.LocalMachine.DeleteSubKeyTree(broken);
+        }
+    }
+
+    [Fact]
+    public void An_installed_version_with_fewer_parts_counts_the_missing_ones_as_zero()
+    {
+        using (Harness.Value(ChipsetKey, "DriverVersion", "9.4"))
+        using (Form1 form = Started())
+        {
+            Assert.Contains("9.4", Control<Label>(form, "chipsetold").Text);
+            Assert.True(Control<Button>(form, "btn_chipset").Enabled);
+        }
+    }
+
+    // the P2742 reads Bluetooth and Hotkey from uninstall entries; missing ones count as not
+    // installed (Hotkey is shown on the osd button)
+    [Fact]
+    public void A_P2742_without_uninstall_entries_offers_bluetooth_and_hotkey()
+    {
+        using (Harness.P2742WithoutUninstallEntries())
+        using (Form1 form = Started())
+        {
+            Assert.True(Control<Button>(form, "btn_bt").Enabled && Control<Button>(form, "btn_bt").Visible);
+            Assert.Equal("1.0.0.3", Control<Button>(form, "btn_osd").Text);
+            Assert.True(Control<Button>(form, "btn_osd").Enabled && Control<Button>(form, "btn_osd").Visible);
         }
     }
 
@@ -180,6 +219,21 @@ public class SmartupdateTests
         Harness.Show(form);
         Harness.Raise(Control<Control>(form, "close"), "OnClick", EventArgs.Empty);
         Assert.Equal("1", Harness.Rotation());
+
+        // a notebook without the rotation setting starts and closes, leaving it unset
+        Registry.LocalMachine.DeleteSubKeyTree(Harness.AutoRotation);
+        try
+        {
+            form = Started();
+            Harness.Raise(Control<Control>(form, "close"), "OnClick", EventArgs.Empty);
+            Assert.True(form.IsDisposed);
+            Assert.Null(Registry.LocalMachine.OpenSubKey(Harness.AutoRotation));
+        }
+        finally
+        {
+            using (RegistryKey key = Harness.Key(Harness.AutoRotation))
+                key.SetValue("Enable", "1");
+        }
     }
 
     [Fact]

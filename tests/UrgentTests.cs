@@ -47,11 +47,13 @@ public class UrgentTests
     }
 
     // step_5 marks an installed version newer than the offered one, and an offered driver that
-    // is not installed, as due, like an outdated one
+    // is not installed, as due, like an outdated one; parts missing from a shorter installed
+    // version count as 0
     [Theory]
     [InlineData("DriverVersion", "9.0.0.0")]
+    [InlineData("DriverVersion", "8.10")]
     [InlineData("DriverDesc", "Another network adapter")]
-    public void An_installed_newer_or_missing_driver_is_due_too(string name, string value)
+    public void An_installed_newer_shorter_or_missing_driver_is_due_too(string name, string value)
     {
         using (Harness.Value(LanKey, name, value))
         using (Form1 form = new Form1())
@@ -59,6 +61,31 @@ public class UrgentTests
             Assert.Empty(Harness.Show(form));
             Assert.True(form.Visible);
             Assert.Equal("Important driver need to Update", Control<Label>(form, "label1").Text);
+        }
+    }
+
+    // the P2742 reads Bluetooth and Hotkey from uninstall entries; missing ones count as not installed
+    [Fact]
+    public void At_login_a_P2742_without_uninstall_entries_offers_an_update()
+    {
+        using (Harness.P2742WithoutUninstallEntries())
+        using (Form1 form = new Form1())
+        {
+            Assert.Empty(Harness.Show(form));
+            Assert.True(form.Visible);
+        }
+    }
+
+    [Fact]
+    public void At_login_without_connection_it_exits_unseen()
+    {
+        File.Delete(@"C:\Windows\Temp\P2542urgent.xml");
+        using (Harness.NoConnection())
+        {
+            Form1 form = new Form1();
+            Assert.Empty(Harness.Show(form));
+            Assert.True(form.IsDisposed);
+            Assert.False(File.Exists(@"C:\Windows\Temp\P2542urgent.xml"));
         }
     }
 

@@ -48,12 +48,16 @@ namespace Smart_update
                     if (k != "Properties")
                     {
                         registrylocalmachine = Registry.LocalMachine.OpenSubKey(subkey + "\\" + k, true);
+                        if (registrylocalmachine.GetValue("DriverDesc") == null)
+                        {
+                            continue;
+                        }
                         string dd = registrylocalmachine.GetValue("DriverDesc").ToString();
 
                         deviceIndex = dd.Length;
                         // This trims a single trailing space so the description can equal the
-                        // configured name. It assumes DriverDesc is present and non-empty. An
-                        // empty value would make index -1 reach Substring.
+                        // configured name. An entry without DriverDesc is skipped above; an empty
+                        // value would make index -1 reach Substring.
                         if (dd.Substring(deviceIndex - 1, 1) == " ")
                         {
                             dd = dd.Substring(0, deviceIndex - 1);
@@ -92,8 +96,7 @@ namespace Smart_update
                     if (File.Exists(@"C:\Program Files (x86)\Intel\InfInst\readme.txt") == true)
                     {
                         int count = 0;
-                        // Only the fourth line is used (count 3). The reader stops there and is
-                        // not closed in this method.
+                        // Only the fourth line is used (count 3). The reader stops there.
                         StreamReader sr = new StreamReader(@"C:\Program Files (x86)\Intel\InfInst\readme.txt", System.Text.Encoding.Default);
                         string dd = sr.ReadLine();
                         while (dd != null)
@@ -109,6 +112,7 @@ namespace Smart_update
                             dd = sr.ReadLine();
                             count++;
                         }
+                        sr.Close();
                     }
                 }
             }
@@ -134,6 +138,10 @@ namespace Smart_update
                     if (k != "Properties" && k != "Configuration")
                     {
                         registrylocalmachine = Registry.LocalMachine.OpenSubKey(subkey + "\\" + k, true);
+                        if (registrylocalmachine.GetValue("DriverDesc") == null)
+                        {
+                            continue;
+                        }
                         string dd = registrylocalmachine.GetValue("DriverDesc").ToString();
 
                         deviceIndex = dd.Length;
@@ -170,6 +178,10 @@ namespace Smart_update
                     if (k != "Properties")
                     {
                         registrylocalmachine = Registry.LocalMachine.OpenSubKey(subkey + "\\" + k, true);
+                        if (registrylocalmachine.GetValue("DriverDesc") == null)
+                        {
+                            continue;
+                        }
                         string dd = registrylocalmachine.GetValue("DriverDesc").ToString();
 
 
@@ -214,6 +226,10 @@ namespace Smart_update
                     if (k != "Properties")
                     {
                         registrylocalmachine = Registry.LocalMachine.OpenSubKey(subkey + "\\" + k, true);
+                        if (registrylocalmachine.GetValue("DriverDesc") == null)
+                        {
+                            continue;
+                        }
                         string dd = registrylocalmachine.GetValue("DriverDesc").ToString();
 
 
@@ -267,6 +283,7 @@ namespace Smart_update
                         dd = sr.ReadLine();
                         count++;
                     }
+                    sr.Close();
                 }
             }
 
@@ -288,6 +305,10 @@ namespace Smart_update
                     if (k != "Properties")
                     {
                         registrylocalmachine = Registry.LocalMachine.OpenSubKey(subkey + "\\" + k, true);
+                        if (registrylocalmachine.GetValue("DriverDesc") == null)
+                        {
+                            continue;
+                        }
                         string dd = registrylocalmachine.GetValue("DriverDesc").ToString();
 
 
@@ -329,6 +350,10 @@ namespace Smart_update
                     if (k != "Properties")
                     {
                         registrylocalmachine = Registry.LocalMachine.OpenSubKey(subkey + "\\" + k, true);
+                        if (registrylocalmachine.GetValue("DriverDesc") == null)
+                        {
+                            continue;
+                        }
                         string dd = registrylocalmachine.GetValue("DriverDesc").ToString();
 
 
@@ -411,6 +436,10 @@ namespace Smart_update
                         if (k != "Properties")
                         {
                             registrylocalmachine = Registry.LocalMachine.OpenSubKey(subkey + "\\" + k, true);
+                            if (registrylocalmachine.GetValue("DriverDesc") == null)
+                            {
+                                continue;
+                            }
                             string dd = registrylocalmachine.GetValue("DriverDesc").ToString();
 
 
@@ -453,6 +482,7 @@ namespace Smart_update
                             dd = sr.ReadLine();
                             count++;
                         }
+                        sr.Close();
 
 
                         // Reuses count from the first pass. It is 0 after the break, but if the
@@ -475,6 +505,7 @@ namespace Smart_update
                             dd = sr.ReadLine();
                             count++;
                         }
+                        sr.Close();
                     }
                 }
             }
@@ -507,6 +538,10 @@ namespace Smart_update
                         if (k != "Properties")
                         {
                             registrylocalmachine = Registry.LocalMachine.OpenSubKey(subkey + "\\" + k, true);
+                            if (registrylocalmachine.GetValue("DriverDesc") == null)
+                            {
+                                continue;
+                            }
                             string dd = registrylocalmachine.GetValue("DriverDesc").ToString();
 
                             deviceIndex = dd.Length;
@@ -527,11 +562,11 @@ namespace Smart_update
                 else if (modelLabel.Text == "P2742" && File.Exists(@"C:\Program Files (x86)\REALTEK\Realtek Bluetooth\BTServer.exe"))
                 {
                     string subkeyBt = "SOFTWARE\\Wow6432Node\\Microsoft\\Windows\\CurrentVersion\\Uninstall\\{9D3D8C60-A5EF-4123-B2B9-172095903AB}";
-                    // The cast yields null if either value is missing. The key is opened for
-                    // writing, which needs write access to HKLM.
+                    // The cast yields null if the entry or either value is missing. The key is
+                    // opened for writing, which needs write access to HKLM.
                     RegistryKey registrylocalmachineBt = Registry.LocalMachine.OpenSubKey(subkeyBt, true);
-                    btLn = (string)registrylocalmachineBt.GetValue("DisplayName");
-                    btLv = (string)registrylocalmachineBt.GetValue("DisplayVersion");
+                    btLn = (string)registrylocalmachineBt?.GetValue("DisplayName");
+                    btLv = (string)registrylocalmachineBt?.GetValue("DisplayVersion");
                 }
             }
             // This runs for every model except P2742, even when bt is null. On P2742 it runs only
@@ -559,6 +594,7 @@ namespace Smart_update
                         dd = sr.ReadLine();
                         count++;
                     }
+                    sr.Close();
                 }
             }
             //3G&5G
@@ -624,8 +660,8 @@ namespace Smart_update
                     // Hotkey.exe is present.
                     string subkey22 = "SOFTWARE\\Wow6432Node\\Microsoft\\Windows\\CurrentVersion\\Uninstall\\{164714B6-46BC-4649-9A30-A6ED32F03B5A}";
                     RegistryKey registrylocalmachine22 = Registry.LocalMachine.OpenSubKey(subkey22, true);
-                    hotkeyLn = (string)registrylocalmachine22.GetValue("DisplayName");
-                    hotkeyLv = (string)registrylocalmachine22.GetValue("DisplayVersion");
+                    hotkeyLn = (string)registrylocalmachine22?.GetValue("DisplayName");
+                    hotkeyLv = (string)registrylocalmachine22?.GetValue("DisplayVersion");
                 }
             }
             //SDA

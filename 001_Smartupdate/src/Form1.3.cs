@@ -35,14 +35,13 @@ namespace Smart_update
                         '.'
                     });
                     // The loop only walks the available version's parts. If the installed version
-                    // has fewer parts and every part so far is equal, indexing installedParts
-                    // throws IndexOutOfRangeException. If it has more parts, the extra ones are
-                    // never looked at. Example: "1.2" against "1.2.5" ends equal at the last
-                    // available part and gives false.
+                    // has fewer parts, the missing ones count as 0. If it has more parts, the
+                    // extra ones are never looked at. Example: "1.2" against "1.2.5" ends equal at
+                    // the last available part and gives false.
                     for (int i = 0; i < availableParts.Length; i++)
                     {
                         int availablePart = Convert.ToInt32(availableParts[i]);
-                        int installedPart = Convert.ToInt32(installedParts[i]);
+                        int installedPart = Convert.ToInt32(i < installedParts.Length ? installedParts[i] : "0");
                         // The first differing part decides the result. Numeric comparison keeps
                         // "10" above "9", unlike a string comparison.
                         if (availablePart > installedPart)
@@ -87,7 +86,7 @@ namespace Smart_update
                     for (int i = 0; i < availableParts.Length; i++)
                     {
                         int availablePart = Convert.ToInt32(availableParts[i]);
-                        int installedPart = Convert.ToInt32(installedParts[i]);
+                        int installedPart = Convert.ToInt32(i < installedParts.Length ? installedParts[i] : "0");
                         if (availablePart > installedPart)
                         {
                             this.vgaTF = true;
@@ -130,7 +129,7 @@ namespace Smart_update
                     for (int i = 0; i < availableParts.Length; i++)
                     {
                         int availablePart = Convert.ToInt32(availableParts[i]);
-                        int installedPart = Convert.ToInt32(installedParts[i]);
+                        int installedPart = Convert.ToInt32(i < installedParts.Length ? installedParts[i] : "0");
                         if (availablePart > installedPart)
                         {
                             this.audioTF = true;
@@ -173,7 +172,7 @@ namespace Smart_update
                     for (int i = 0; i < availableParts.Length; i++)
                     {
                         int availablePart = Convert.ToInt32(availableParts[i]);
-                        int installedPart = Convert.ToInt32(installedParts[i]);
+                        int installedPart = Convert.ToInt32(i < installedParts.Length ? installedParts[i] : "0");
                         if (availablePart > installedPart)
                         {
                             this.lanTF = true;
@@ -216,7 +215,7 @@ namespace Smart_update
                     for (int i = 0; i < availableParts.Length; i++)
                     {
                         int availablePart = Convert.ToInt32(availableParts[i]);
-                        int installedPart = Convert.ToInt32(installedParts[i]);
+                        int installedPart = Convert.ToInt32(i < installedParts.Length ? installedParts[i] : "0");
                         if (availablePart > installedPart)
                         {
                             this.wifiTF = true;
@@ -259,7 +258,7 @@ namespace Smart_update
                     for (int i = 0; i < availableParts.Length; i++)
                     {
                         int availablePart = Convert.ToInt32(availableParts[i]);
-                        int installedPart = Convert.ToInt32(installedParts[i]);
+                        int installedPart = Convert.ToInt32(i < installedParts.Length ? installedParts[i] : "0");
                         if (availablePart > installedPart)
                         {
                             this.usb30TF = true;
@@ -302,7 +301,7 @@ namespace Smart_update
                     for (int i = 0; i < availableParts.Length; i++)
                     {
                         int availablePart = Convert.ToInt32(availableParts[i]);
-                        int installedPart = Convert.ToInt32(installedParts[i]);
+                        int installedPart = Convert.ToInt32(i < installedParts.Length ? installedParts[i] : "0");
                         if (availablePart > installedPart)
                         {
                             this.cardreaderTF = true;
@@ -345,7 +344,7 @@ namespace Smart_update
                     for (int i = 0; i < availableParts.Length; i++)
                     {
                         int availablePart = Convert.ToInt32(availableParts[i]);
-                        int installedPart = Convert.ToInt32(installedParts[i]);
+                        int installedPart = Convert.ToInt32(i < installedParts.Length ? installedParts[i] : "0");
                         if (availablePart > installedPart)
                         {
                             this.osdTF = true;
@@ -391,7 +390,7 @@ namespace Smart_update
                     for (int i = 0; i < availableParts.Length; i++)
                     {
                         int availablePart = Convert.ToInt32(availableParts[i]);
-                        int installedPart = Convert.ToInt32(installedParts[i]);
+                        int installedPart = Convert.ToInt32(i < installedParts.Length ? installedParts[i] : "0");
                         if (availablePart > installedPart)
                         {
                             this.hotkeyTF = true;
@@ -434,7 +433,7 @@ namespace Smart_update
                     for (int i = 0; i < availableParts.Length; i++)
                     {
                         int availablePart = Convert.ToInt32(availableParts[i]);
-                        int installedPart = Convert.ToInt32(installedParts[i]);
+                        int installedPart = Convert.ToInt32(i < installedParts.Length ? installedParts[i] : "0");
                         if (availablePart > installedPart)
                         {
                             this.intelrsTF = true;
@@ -477,7 +476,7 @@ namespace Smart_update
                     for (int i = 0; i < availableParts.Length; i++)
                     {
                         int availablePart = Convert.ToInt32(availableParts[i]);
-                        int installedPart = Convert.ToInt32(installedParts[i]);
+                        int installedPart = Convert.ToInt32(i < installedParts.Length ? installedParts[i] : "0");
                         if (availablePart > installedPart)
                         {
                             this.btTF = true;
@@ -520,7 +519,7 @@ namespace Smart_update
                     for (int i = 0; i < availableParts.Length; i++)
                     {
                         int availablePart = Convert.ToInt32(availableParts[i]);
-                        int installedPart = Convert.ToInt32(installedParts[i]);
+                        int installedPart = Convert.ToInt32(i < installedParts.Length ? installedParts[i] : "0");
                         if (availablePart > installedPart)
                         {
                             this.intelmeTF = true;
@@ -563,7 +562,7 @@ namespace Smart_update
                     for (int i = 0; i < availableParts.Length; i++)
                     {
                         int availablePart = Convert.ToInt32(availableParts[i]);
-                        int installedPart = Convert.ToInt32(installedParts[i]);
+                        int installedPart = Convert.ToInt32(i < installedParts.Length ? installedParts[i] : "0");
                         if (availablePart > installedPart)
                         {
                             this.touchpadTF = true;
@@ -606,7 +605,7 @@ namespace Smart_update
                     for (int i = 0; i < availableParts.Length; i++)
                     {
                         int availablePart = Convert.ToInt32(availableParts[i]);
-                        int installedPart = Convert.ToInt32(installedParts[i]);
+                        int installedPart = Convert.ToInt32(i < installedParts.Length ? installedParts[i] : "0");
                         if (availablePart > installedPart)
                         {
                             this.three5gTF = true;
@@ -649,7 +648,7 @@ namespace Smart_update
                     for (int i = 0; i < availableParts.Length; i++)
                     {
                         int availablePart = Convert.ToInt32(availableParts[i]);
-                        int installedPart = Convert.ToInt32(installedParts[i]);
+                        int installedPart = Convert.ToInt32(i < installedParts.Length ? installedParts[i] : "0");
                         if (availablePart > installedPart)
                         {
                             this.nvgaTF = true;
@@ -692,7 +691,7 @@ namespace Smart_update
                     for (int i = 0; i < availableParts.Length; i++)
                     {
                         int availablePart = Convert.ToInt32(availableParts[i]);
-                        int installedPart = Convert.ToInt32(installedParts[i]);
+                        int installedPart = Convert.ToInt32(i < installedParts.Length ? installedParts[i] : "0");
                         if (availablePart > installedPart)
                         {
                             this.intelrpsTF = true;
@@ -735,7 +734,7 @@ namespace Smart_update
                     for (int i = 0; i < availableParts.Length; i++)
                     {
                         int availablePart = Convert.ToInt32(availableParts[i]);
-                        int installedPart = Convert.ToInt32(installedParts[i]);
+                        int installedPart = Convert.ToInt32(i < installedParts.Length ? installedParts[i] : "0");
                         if (availablePart > installedPart)
                         {
                             this.dlanTF = true;
@@ -779,7 +778,7 @@ namespace Smart_update
                     for (int i = 0; i < availableParts.Length; i++)
                     {
                         int availablePart = Convert.ToInt32(availableParts[i]);
-                        int installedPart = Convert.ToInt32(installedParts[i]);
+                        int installedPart = Convert.ToInt32(i < installedParts.Length ? installedParts[i] : "0");
                         if (availablePart > installedPart)
                         {
                             this.sdaTF = true;

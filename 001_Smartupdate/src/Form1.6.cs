@@ -549,6 +549,7 @@ namespace Smart_update
             {
                 WebClient webClient = new WebClient();
                 webClient.DownloadFile("http://driverupdate.vendor.example/record/alive.xml", @"C:\\Windows\\Temp\\alive.xml");
+                webClient.Dispose();
             }
             catch 
             {
@@ -562,26 +563,26 @@ namespace Smart_update
             String thisRotationValue = null;
 
             Microsoft.Win32.RegistryKey rKey = Microsoft.Win32.Registry.LocalMachine;
-            rKey = Microsoft.Win32.Registry.LocalMachine.OpenSubKey(@"SoftWare\Microsoft\Windows\CurrentVersion\AutoRotation", true);
+            rKey = Microsoft.Win32.Registry.LocalMachine.OpenSubKey(@"SoftWare\Microsoft\Windows\CurrentVersion\AutoRotation");
 
-            thisRotationValue = rKey.GetValue("Enable").ToString();
-            if (thisRotationValue != "1")
+            thisRotationValue = rKey?.GetValue("Enable")?.ToString();
+            if (thisRotationValue != null && thisRotationValue != "1")
 
                 WindowsInput.InputSimulator.SimulateModifiedKeyStroke(WindowsInput.VirtualKeyCode.LWIN, WindowsInput.VirtualKeyCode.VK_O);
-            rKey.Close();
+            rKey?.Close();
         }
         private void rotation_off()
         {
             String thisRotationValue = null;
 
             Microsoft.Win32.RegistryKey rKey = Microsoft.Win32.Registry.LocalMachine;
-            rKey = Microsoft.Win32.Registry.LocalMachine.OpenSubKey(@"SoftWare\Microsoft\Windows\CurrentVersion\AutoRotation", true);
+            rKey = Microsoft.Win32.Registry.LocalMachine.OpenSubKey(@"SoftWare\Microsoft\Windows\CurrentVersion\AutoRotation");
 
-            thisRotationValue = rKey.GetValue("Enable").ToString();
-            if (thisRotationValue != "0")
+            thisRotationValue = rKey?.GetValue("Enable")?.ToString();
+            if (thisRotationValue != null && thisRotationValue != "0")
 
                 WindowsInput.InputSimulator.SimulateModifiedKeyStroke(WindowsInput.VirtualKeyCode.LWIN, WindowsInput.VirtualKeyCode.VK_O);
-            rKey.Close();
+            rKey?.Close();
         }
         private void screen_rotate()
         {

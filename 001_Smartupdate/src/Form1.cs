@@ -482,10 +482,15 @@ namespace Smart_update
 				dead.Enabled = true;
 				delete_process();
 				initial_info();
+				if (IsDisposed)
+				{
+					return;
+				}
 				if (Manufacturer != "GIGABYTE")
 				{
 					rotation_on();
 					Close();
+					return;
 				}
 				trans();
 				modelchooce();
@@ -499,6 +504,7 @@ namespace Smart_update
 					MessageBox.Show("Error Code:1", "WARNING!!");
 					rotation_on();
 					Close();
+					return;
 				}
 				try
 				{
@@ -509,6 +515,7 @@ namespace Smart_update
 					MessageBox.Show("Error Code:2", "WARNING!!");
 					rotation_on();
 					Close();
+					return;
 				}
 				compare();
 				que_add();
@@ -553,6 +560,7 @@ namespace Smart_update
 				MessageBox.Show("Smart Driver Agent only support Windows 8(64bit).", "NOTICE!!");
 				rotation_on();
 				Close();
+				return;
 			}
 			else if (bitLabel.Text == "x64-based PC")
 			{
@@ -567,6 +575,7 @@ namespace Smart_update
 				MessageBox.Show("Smart Driver Agent only support Windows 8(64bit).", "NOTICE!!");
 				rotation_on();
 				Close();
+				return;
 			}
 			else if (OSLabel.Text == "6.2.9200")
 			{

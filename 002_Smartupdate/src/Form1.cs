@@ -16,8 +16,8 @@ namespace Smart_update {
             {
                 if (chipsetLv != null)
                 {
-                    // Only as many dot-separated segments as the button text has are compared. The
-                    // Lv value must have at least that many, or indexing sL goes out of range.
+                    // Only as many dot-separated segments as the button text has are compared. A
+                    // segment that the Lv value lacks counts as 0.
                     // Extra segments in the Lv value are ignored, so "1.2" against "1.2.3" counts
                     // as equal.
                     string[] sC = btn_chipset.Text.Split('.');
@@ -31,7 +31,7 @@ namespace Smart_update {
                         // segment cannot occur here, because Split returns empty strings and never
                         // null.
                         int a = Convert.ToInt32(sC[i]);
-                        int b = Convert.ToInt32(sL[i]);
+                        int b = Convert.ToInt32(i < sL.Length ? sL[i] : "0");
                         // A difference in either direction marks the component. With "10.1.5"
                         // against "10.2.0", the second segment differs and the flag becomes true
                         // without looking at the third.
@@ -74,7 +74,7 @@ namespace Smart_update {
                     for (int i = 0; i < sC.Length; i++)
                     {
                         int a = Convert.ToInt32(sC[i]);
-                        int b = Convert.ToInt32(sL[i]);
+                        int b = Convert.ToInt32(i < sL.Length ? sL[i] : "0");
                         if (a > b)
                         {
                             vgaTF = true;
@@ -114,7 +114,7 @@ namespace Smart_update {
                     for (int i = 0; i < sC.Length; i++)
                     {
                         int a = Convert.ToInt32(sC[i]);
-                        int b = Convert.ToInt32(sL[i]);
+                        int b = Convert.ToInt32(i < sL.Length ? sL[i] : "0");
                         if (a > b)
                         {
                             audioTF = true;
@@ -151,7 +151,7 @@ namespace Smart_update {
                     for (int i = 0; i < sC.Length; i++)
                     {
                         int a = Convert.ToInt32(sC[i]);
-                        int b = Convert.ToInt32(sL[i]);
+                        int b = Convert.ToInt32(i < sL.Length ? sL[i] : "0");
                         if (a > b)
                         {
                             lanTF = true;
@@ -188,7 +188,7 @@ namespace Smart_update {
                     for (int i = 0; i < sC.Length; i++)
                     {
                         int a = Convert.ToInt32(sC[i]);
-                        int b = Convert.ToInt32(sL[i]);
+                        int b = Convert.ToInt32(i < sL.Length ? sL[i] : "0");
                         if (a > b)
                         {
                             wifiTF = true;
@@ -225,7 +225,7 @@ namespace Smart_update {
                     for (int i = 0; i < sC.Length; i++)
                     {
                         int a = Convert.ToInt32(sC[i]);
-                        int b = Convert.ToInt32(sL[i]);
+                        int b = Convert.ToInt32(i < sL.Length ? sL[i] : "0");
                         if (a > b)
                         {
                             usb30TF = true;
@@ -262,7 +262,7 @@ namespace Smart_update {
                     for (int i = 0; i < sC.Length; i++)
                     {
                         int a = Convert.ToInt32(sC[i]);
-                        int b = Convert.ToInt32(sL[i]);
+                        int b = Convert.ToInt32(i < sL.Length ? sL[i] : "0");
                         if (a > b)
                         {
                             cardreaderTF = true;
@@ -300,7 +300,7 @@ namespace Smart_update {
                     for (int i = 0; i < sC.Length; i++)
                     {
                         int a = Convert.ToInt32(sC[i]);
-                        int b = Convert.ToInt32(sL[i]);
+                        int b = Convert.ToInt32(i < sL.Length ? sL[i] : "0");
                         if (a > b)
                         {
                             osdTF = true;
@@ -340,7 +340,7 @@ namespace Smart_update {
                     for (int i = 0; i < sC.Length; i++)
                     {
                         int a = Convert.ToInt32(sC[i]);
-                        int b = Convert.ToInt32(sL[i]);
+                        int b = Convert.ToInt32(i < sL.Length ? sL[i] : "0");
                         if (a > b)
                         {
                             hotkeyTF = true;
@@ -381,7 +381,7 @@ namespace Smart_update {
                     for (int i = 0; i < sC.Length; i++)
                     {
                         int a = Convert.ToInt32(sC[i]);
-                        int b = Convert.ToInt32(sL[i]);
+                        int b = Convert.ToInt32(i < sL.Length ? sL[i] : "0");
                         if (a > b)
                         {
                             intelrsTF = true;
@@ -418,7 +418,7 @@ namespace Smart_update {
                     for (int i = 0; i < sC.Length; i++)
                     {
                         int a = Convert.ToInt32(sC[i]);
-                        int b = Convert.ToInt32(sL[i]);
+                        int b = Convert.ToInt32(i < sL.Length ? sL[i] : "0");
                         if (a > b)
                         {
                             btTF = true;
@@ -455,7 +455,7 @@ namespace Smart_update {
                     for (int i = 0; i < sC.Length; i++)
                     {
                         int a = Convert.ToInt32(sC[i]);
-                        int b = Convert.ToInt32(sL[i]);
+                        int b = Convert.ToInt32(i < sL.Length ? sL[i] : "0");
                         if (a > b)
                         {
                             intelmeTF = true;
@@ -492,7 +492,7 @@ namespace Smart_update {
                     for (int i = 0; i < sC.Length; i++)
                     {
                         int a = Convert.ToInt32(sC[i]);
-                        int b = Convert.ToInt32(sL[i]);
+                        int b = Convert.ToInt32(i < sL.Length ? sL[i] : "0");
                         if (a > b)
                         {
                             touchpadTF = true;
@@ -529,7 +529,7 @@ namespace Smart_update {
                     for (int i = 0; i < sC.Length; i++)
                     {
                         int a = Convert.ToInt32(sC[i]);
-                        int b = Convert.ToInt32(sL[i]);
+                        int b = Convert.ToInt32(i < sL.Length ? sL[i] : "0");
                         if (a > b)
                         {
                             three5gTF = true;
@@ -566,7 +566,7 @@ namespace Smart_update {
                     for (int i = 0; i < sC.Length; i++)
                     {
                         int a = Convert.ToInt32(sC[i]);
-                        int b = Convert.ToInt32(sL[i]);
+                        int b = Convert.ToInt32(i < sL.Length ? sL[i] : "0");
                         if (a > b)
                         {
                             nvgaTF = true;
@@ -603,7 +603,7 @@ namespace Smart_update {
                     for (int i = 0; i < sC.Length; i++)
                     {
                         int a = Convert.ToInt32(sC[i]);
-                        int b = Convert.ToInt32(sL[i]);
+                        int b = Convert.ToInt32(i < sL.Length ? sL[i] : "0");
                         if (a > b)
                         {
                             intelrpsTF = true;
@@ -640,7 +640,7 @@ namespace Smart_update {
                     for (int i = 0; i < sC.Length; i++)
                     {
                         int a = Convert.ToInt32(sC[i]);
-                        int b = Convert.ToInt32(sL[i]);
+                        int b = Convert.ToInt32(i < sL.Length ? sL[i] : "0");
                         if (a > b)
                         {
                             dlanTF = true;
@@ -677,7 +677,7 @@ namespace Smart_update {
                     for (int i = 0; i < sC.Length; i++)
                     {
                         int a = Convert.ToInt32(sC[i]);
-                        int b = Convert.ToInt32(sL[i]);
+                        int b = Convert.ToInt32(i < sL.Length ? sL[i] : "0");
                         if (a > b)
                         {
                             sdaTF = true;

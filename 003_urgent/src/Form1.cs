@@ -779,6 +779,9 @@ namespace urgent
                         continue;
                     }
                     regkey2 = Registry.LocalMachine.OpenSubKey(subkeyname + @"\" + s, true);
+                    if (regkey2.GetValue("DriverDesc") == null) {
+                        continue;
+                    }
                     string str = regkey2.GetValue("DriverDesc").ToString();
                     int st = str.Length;
                     if (str.Substring(st - 1, 1) == " "){
@@ -844,6 +847,9 @@ namespace urgent
                         continue;
                     }
                     regkey2 = Registry.LocalMachine.OpenSubKey(subkeyname + @"\" + s, true);
+                    if (regkey2.GetValue("DriverDesc") == null) {
+                        continue;
+                    }
                     string str = regkey2.GetValue("DriverDesc").ToString();
                     int st = str.Length;
                     if (str.Substring(st - 1, 1) == " ")
@@ -874,6 +880,9 @@ namespace urgent
                         continue;
                     }
                     regkey2 = Registry.LocalMachine.OpenSubKey(subkeyname + @"\" + s, true);
+                    if (regkey2.GetValue("DriverDesc") == null) {
+                        continue;
+                    }
                     string str = regkey2.GetValue("DriverDesc").ToString();
                     int st = str.Length;
                     if (str.Substring(st - 1, 1) == " ")
@@ -911,6 +920,9 @@ namespace urgent
                         continue;
                     }
                     regkey2 = Registry.LocalMachine.OpenSubKey(subkeyname + @"\" + s, true);
+                    if (regkey2.GetValue("DriverDesc") == null) {
+                        continue;
+                    }
                     string str = regkey2.GetValue("DriverDesc").ToString();
                     int st = str.Length;
                     if (str.Substring(st - 1, 1) == " ")
@@ -973,6 +985,9 @@ namespace urgent
                         continue;
                     }
                     regkey2 = Registry.LocalMachine.OpenSubKey(subkeyname + @"\" + s, true);
+                    if (regkey2.GetValue("DriverDesc") == null) {
+                        continue;
+                    }
                     string str = regkey2.GetValue("DriverDesc").ToString();
                     int st = str.Length;
                     if (str.Substring(st - 1, 1) == " ")
@@ -1007,6 +1022,9 @@ namespace urgent
                         continue;
                     }
                     regkey2 = Registry.LocalMachine.OpenSubKey(subkeyname + @"\" + s, true);
+                    if (regkey2.GetValue("DriverDesc") == null) {
+                        continue;
+                    }
                     string str = regkey2.GetValue("DriverDesc").ToString();
                     int st = str.Length;
                     if (str.Substring(st - 1, 1) == " ")
@@ -1072,6 +1090,9 @@ namespace urgent
                             continue;
                         }
                         regkey2 = Registry.LocalMachine.OpenSubKey(subkeyname + @"\" + s, true);
+                        if (regkey2.GetValue("DriverDesc") == null) {
+                            continue;
+                        }
                         string str = regkey2.GetValue("DriverDesc").ToString();
                         int st = str.Length;
                         if (str.Substring(st - 1, 1) == " ")
@@ -1148,6 +1169,9 @@ namespace urgent
                             continue;
                         }
                         regkey2 = Registry.LocalMachine.OpenSubKey(subkeyname + @"\" + s, true);
+                        if (regkey2.GetValue("DriverDesc") == null) {
+                            continue;
+                        }
                         string str = regkey2.GetValue("DriverDesc").ToString();
                         int st = str.Length;
                         if (str.Substring(st - 1, 1) == " ")
@@ -1165,8 +1189,8 @@ namespace urgent
                     if (File.Exists(@"C:\Program Files (x86)\REALTEK\Realtek Bluetooth\BTServer.exe")) {
                         string subkeyname = @"SOFTWARE\Wow6432Node\Microsoft\Windows\CurrentVersion\Uninstall\{9D3D8C60-A5EF-4123-B2B9-172095903AB}";
                         RegistryKey regkey = Registry.LocalMachine.OpenSubKey(subkeyname, true);
-                        btLn = (string)regkey.GetValue("DisplayName");
-                        btLv = (string)regkey.GetValue("DisplayVersion");
+                        btLn = (string)regkey?.GetValue("DisplayName");
+                        btLv = (string)regkey?.GetValue("DisplayVersion");
                     }
                 }
             }
@@ -1246,8 +1270,8 @@ namespace urgent
                     {
                         string subkeyname = @"SOFTWARE\Wow6432Node\Microsoft\Windows\CurrentVersion\Uninstall\{164714B6-46BC-4649-9A30-A6ED32F03B5A}";
                         RegistryKey regkey = Registry.LocalMachine.OpenSubKey(subkeyname, true);
-                        hotkeyLn = (string)regkey.GetValue("DisplayName");
-                        hotkeyLv = (string)regkey.GetValue("DisplayVersion");
+                        hotkeyLn = (string)regkey?.GetValue("DisplayName");
+                        hotkeyLv = (string)regkey?.GetValue("DisplayVersion");
                     }
                 }
             }
@@ -1278,7 +1302,7 @@ namespace urgent
                     for (int i = 0; i < LV1.Length; i++)
                     {
                         int a = Convert.ToInt32(LV1[i]);
-                        int b = Convert.ToInt32(LV2[i]);
+                        int b = Convert.ToInt32(i < LV2.Length ? LV2[i] : "0");
                         if (a > b)
                         {
                             this.chipsetTF = true;
@@ -1315,7 +1339,7 @@ namespace urgent
                     for (int i = 0; i < LV1.Length; i++)
                     {
                         int a = Convert.ToInt32(LV1[i]);
-                        int b = Convert.ToInt32(LV2[i]);
+                        int b = Convert.ToInt32(i < LV2.Length ? LV2[i] : "0");
                         if (a > b)
                         {
                             this.vgaTF = true;
@@ -1352,7 +1376,7 @@ namespace urgent
                     for (int i = 0; i < LV1.Length; i++)
                     {
                         int a = Convert.ToInt32(LV1[i]);
-                        int b = Convert.ToInt32(LV2[i]);
+                        int b = Convert.ToInt32(i < LV2.Length ? LV2[i] : "0");
                         if (a > b)
                         {
                             this.audioTF = true;
@@ -1389,7 +1413,7 @@ namespace urgent
                     for (int i = 0; i < LV1.Length; i++)
                     {
                         int a = Convert.ToInt32(LV1[i]);
-                        int b = Convert.ToInt32(LV2[i]);
+                        int b = Convert.ToInt32(i < LV2.Length ? LV2[i] : "0");
                         if (a > b)
                         {
                             this.lanTF = true;
@@ -1426,7 +1450,7 @@ namespace urgent
                     for (int i = 0; i < LV1.Length; i++)
                     {
                         int a = Convert.ToInt32(LV1[i]);
-                        int b = Convert.ToInt32(LV2[i]);
+                        int b = Convert.ToInt32(i < LV2.Length ? LV2[i] : "0");
                         if (a > b)
                         {
                             this.wifiTF = true;
@@ -1463,7 +1487,7 @@ namespace urgent
                     for (int i = 0; i < LV1.Length; i++)
                     {
                         int a = Convert.ToInt32(LV1[i]);
-                        int b = Convert.ToInt32(LV2[i]);
+                        int b = Convert.ToInt32(i < LV2.Length ? LV2[i] : "0");
                         if (a > b)
                         {
                             this.usb30TF = true;
@@ -1500,7 +1524,7 @@ namespace urgent
                     for (int i = 0; i < LV1.Length; i++)
                     {
                         int a = Convert.ToInt32(LV1[i]);
-                        int b = Convert.ToInt32(LV2[i]);
+                        int b = Convert.ToInt32(i < LV2.Length ? LV2[i] : "0");
                         if (a > b)
                         {
                             this.cardreaderTF = true;
@@ -1537,7 +1561,7 @@ namespace urgent
                     for (int i = 0; i < LV1.Length; i++)
                     {
                         int a = Convert.ToInt32(LV1[i]);
-                        int b = Convert.ToInt32(LV2[i]);
+                        int b = Convert.ToInt32(i < LV2.Length ? LV2[i] : "0");
                         if (a > b)
                         {
                             this.osdTF = true;
@@ -1574,7 +1598,7 @@ namespace urgent
                     for (int i = 0; i < LV1.Length; i++)
                     {
                         int a = Convert.ToInt32(LV1[i]);
-                        int b = Convert.ToInt32(LV2[i]);
+                        int b = Convert.ToInt32(i < LV2.Length ? LV2[i] : "0");
                         if (a > b)
                         {
                             this.hotkeyTF = true;
@@ -1617,7 +1641,7 @@ namespace urgent
                     for (int i = 0; i < LV1.Length; i++)
                     {
                         int a = Convert.ToInt32(LV1[i]);
-                        int b = Convert.ToInt32(LV2[i]);
+                        int b = Convert.ToInt32(i < LV2.Length ? LV2[i] : "0");
                         if (a > b)
                         {
                             this.intelrsTF = true;
@@ -1654,7 +1678,7 @@ namespace urgent
                     for (int i = 0; i < LV1.Length; i++)
                     {
                         int a = Convert.ToInt32(LV1[i]);
-                        int b = Convert.ToInt32(LV2[i]);
+                        int b = Convert.ToInt32(i < LV2.Length ? LV2[i] : "0");
                         if (a > b)
                         {
                             this.btTF = true;
@@ -1691,7 +1715,7 @@ namespace urgent
                     for (int i = 0; i < LV1.Length; i++)
                     {
                         int a = Convert.ToInt32(LV1[i]);
-                        int b = Convert.ToInt32(LV2[i]);
+                        int b = Convert.ToInt32(i < LV2.Length ? LV2[i] : "0");
                         if (a > b)
                         {
                             this.intelmeTF = true;
@@ -1728,7 +1752,7 @@ namespace urgent
                     for (int i = 0; i < LV1.Length; i++)
                     {
                         int a = Convert.ToInt32(LV1[i]);
-                        int b = Convert.ToInt32(LV2[i]);
+                        int b = Convert.ToInt32(i < LV2.Length ? LV2[i] : "0");
                         if (a > b)
                         {
                             this.touchpadTF = true;
@@ -1765,7 +1789,7 @@ namespace urgent
                     for (int i = 0; i < LV1.Length; i++)
                     {
                         int a = Convert.ToInt32(LV1[i]);
-                        int b = Convert.ToInt32(LV2[i]);
+                        int b = Convert.ToInt32(i < LV2.Length ? LV2[i] : "0");
                         if (a > b)
                         {
                             this.three5gTF = true;
@@ -1802,7 +1826,7 @@ namespace urgent
                     for (int i = 0; i < LV1.Length; i++)
                     {
                         int a = Convert.ToInt32(LV1[i]);
-                        int b = Convert.ToInt32(LV2[i]);
+                        int b = Convert.ToInt32(i < LV2.Length ? LV2[i] : "0");
                         if (a > b)
                         {
                             this.nvgaTF = true;
@@ -1838,7 +1862,7 @@ namespace urgent
                     for (int i = 0; i < LV1.Length; i++)
                     {
                         int a = Convert.ToInt32(LV1[i]);
-                        int b = Convert.ToInt32(LV2[i]);
+                        int b = Convert.ToInt32(i < LV2.Length ? LV2[i] : "0");
                         if (a > b)
                         {
                             this.intelrpsTF = true;
@@ -1875,7 +1899,7 @@ namespace urgent
                     for (int i = 0; i < LV1.Length; i++)
                     {
                         int a = Convert.ToInt32(LV1[i]);
-                        int b = Convert.ToInt32(LV2[i]);
+                        int b = Convert.ToInt32(i < LV2.Length ? LV2[i] : "0");
                         if (a > b)
                         {
                             this.dlanTF = true;
@@ -1912,7 +1936,7 @@ namespace urgent
                     for (int i = 0; i < LV1.Length; i++)
                     {
                         int a = Convert.ToInt32(LV1[i]);
-                        int b = Convert.ToInt32(LV2[i]);
+                        int b = Convert.ToInt32(i < LV2.Length ? LV2[i] : "0");
                         if (a > b)
                         {
                             this.sdaTF = true;
@@ -2227,9 +2251,15 @@ namespace urgent
 
             // step 1 - check model, OS bit, OS name
             step_1();
+            if (IsDisposed) {
+                return;
+            }
 
             // step2 - fetch xml file from server
             step_2();
+            if (IsDisposed) {
+                return;
+            }
 
             // step3 - check whether model is in server / modify needed driver folder
             step_3();
