@@ -117,17 +117,17 @@ static class Harness
     public static IDisposable P2742WithoutUninstallEntries()
     {
         IDisposable machine = Machine("GIGABYTE", "P2742", "x64-based PC");
-        string[] programs = { "program files (x86)/realtek/realtek bluetooth/btserver.exe", "program files (x86)/hotkey/hotkey.exe" };
-        foreach (string program in programs)
+        string[] files = new[] { "program files (x86)/realtek/realtek bluetooth/btserver.exe", "program files (x86)/hotkey/hotkey.exe" }
+            .Select(program => Path.Combine(Environment.GetEnvironmentVariable("WINDOWS_C"), program)).ToArray();
+        foreach (string file in files)
         {
-            string file = Path.Combine(Environment.GetEnvironmentVariable("WINDOWS_C"), program);
             Directory.CreateDirectory(Path.GetDirectoryName(file));
             File.WriteAllText(file, "");
         }
         return new Undo(() =>
         {
-            foreach (string program in programs)
-                File.Delete(Path.Combine(Environment.GetEnvironmentVariable("WINDOWS_C"), program));
+            foreach (string file in files)
+                File.Delete(file);
             machine.Dispose();
         });
     }
