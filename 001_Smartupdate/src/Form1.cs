@@ -442,7 +442,7 @@ namespace Smart_update
 			pt = new Point(panel1.AutoScrollPosition.X, panel1.AutoScrollPosition.Y);
 			customScrollbar1.Minimum = 0;
 			customScrollbar1.Maximum = panel1.DisplayRectangle.Height;
-			customScrollbar1.LargeChange = customScrollbar1.Maximum / ((Control)customScrollbar1).Height + panel1.Height;
+			customScrollbar1.LargeChange = customScrollbar1.Maximum / customScrollbar1.Height + panel1.Height;
 			customScrollbar1.SmallChange = 0;
 			customScrollbar1.Value = Math.Abs(panel1.AutoScrollPosition.Y);
 			if (PrevInstance())
@@ -454,7 +454,7 @@ namespace Smart_update
 		private void Form1_MouseDown(object sender, MouseEventArgs e)
 		{
 			ReleaseCapture();
-			SendMessage((int)Handle, 161, 2, 0);
+			SendMessage((int)Handle, WM_NCLBUTTONDOWN, HTCAPTION, 0);
 		}
 
 		protected override CreateParams CreateParams
@@ -462,7 +462,7 @@ namespace Smart_update
 			get
 			{
 				CreateParams createParams = base.CreateParams;
-				createParams.ExStyle |= 33554432;
+				createParams.ExStyle |= 0x02000000;
 				return createParams;
 			}
 		}
@@ -470,7 +470,7 @@ namespace Smart_update
 		private void Form1_Load(object sender, EventArgs e)
 		{
 			outpanel.Width -= 18;
-			((Control)customScrollbar1).Left -= 19;
+			customScrollbar1.Left -= 19;
 			if (!Directory.Exists("C:\\Windows\\Temp"))
 			{
 				Directory.CreateDirectory("C:\\Windows\\Temp");
@@ -528,10 +528,10 @@ namespace Smart_update
 				finalLocation();
 				if (function_check.Count > 11)
 				{
-					((Control)customScrollbar1).Visible = true;
+					customScrollbar1.Visible = true;
 					return;
 				}
-				((Control)customScrollbar1).Visible = false;
+				customScrollbar1.Visible = false;
 				outpanel.Size = new Size(753, function_check.Count * 38 + 6);
 				panel1.Size = new Size(753, function_check.Count * 38 + 6);
 				panel_bottom.Location = new Point(22, outpanel.Location.Y + outpanel.Size.Height);
@@ -567,8 +567,7 @@ namespace Smart_update
 				OSbit = "x64";
 				bitLabel.Text = "64Bit";
 			}
-			OperatingSystem oSVersion = Environment.OSVersion;
-			OSLabel.Text = oSVersion.Version.ToString().Substring(0, 8);
+			OSLabel.Text = Environment.OSVersion.Version.ToString().Substring(0, 8);
 			if (OSLabel.Text == "6.1.7601")
 			{
 				OSLabel.Text = "Windows 7";
@@ -642,7 +641,7 @@ namespace Smart_update
 			XmlNodeList childNodes = root.ChildNodes;
 			foreach (XmlNode osNode in childNodes)
 			{
-				if (!(osNode.Name == OSbit))
+				if (osNode.Name != OSbit)
 				{
 					continue;
 				}
@@ -787,7 +786,7 @@ namespace Smart_update
 							}
 							continue;
 						}
-						if (!(modelLabel.Text == "U2442"))
+						if (modelLabel.Text != "U2442")
 						{
 							continue;
 						}
@@ -795,7 +794,7 @@ namespace Smart_update
 						ManagementObjectSearcher cardreaderSearcher = new ManagementObjectSearcher("SELECT * FROM win32_PnPEntity");
 						foreach (ManagementObject device in cardreaderSearcher.Get())
 						{
-							if (!(device["PNPDeviceID"].ToString().Substring(4, 8) == "VID_0BDA"))
+							if (device["PNPDeviceID"].ToString().Substring(4, 8) != "VID_0BDA")
 							{
 								continue;
 							}
@@ -816,7 +815,7 @@ namespace Smart_update
 							}
 							else
 							{
-								if (!(device["PNPDeviceID"].ToString().Substring(17, 4) == "0129"))
+								if (device["PNPDeviceID"].ToString().Substring(17, 4) != "0129")
 								{
 									continue;
 								}
@@ -954,7 +953,7 @@ namespace Smart_update
 							ManagementObjectSearcher searcher = new ManagementObjectSearcher("SELECT * FROM win32_PnPEntity");
 							foreach (ManagementObject device in searcher.Get())
 							{
-								if (!(device["PNPDeviceID"].ToString().Substring(4, 8) == "VEN_10DE"))
+								if (device["PNPDeviceID"].ToString().Substring(4, 8) != "VEN_10DE")
 								{
 									continue;
 								}
@@ -1005,7 +1004,7 @@ namespace Smart_update
 								}
 								else
 								{
-									if (!(device["PNPDeviceID"].ToString().Substring(17, 4) == "0FE3"))
+									if (device["PNPDeviceID"].ToString().Substring(17, 4) != "0FE3")
 									{
 										continue;
 									}
@@ -1030,7 +1029,7 @@ namespace Smart_update
 							ManagementObjectSearcher searcher = new ManagementObjectSearcher("SELECT * FROM win32_PnPEntity");
 							foreach (ManagementObject device in searcher.Get())
 							{
-								if (!(device["PNPDeviceID"].ToString().Substring(4, 8) == "VEN_10DE"))
+								if (device["PNPDeviceID"].ToString().Substring(4, 8) != "VEN_10DE")
 								{
 									continue;
 								}
@@ -1051,7 +1050,7 @@ namespace Smart_update
 								}
 								else
 								{
-									if (!(device["PNPDeviceID"].ToString().Substring(17, 4) == "0FD1"))
+									if (device["PNPDeviceID"].ToString().Substring(17, 4) != "0FD1")
 									{
 										continue;
 									}
@@ -1121,7 +1120,7 @@ namespace Smart_update
 					}
 					else
 					{
-						if (!(group.Name == "sda"))
+						if (group.Name != "sda")
 						{
 							continue;
 						}
