@@ -26,14 +26,8 @@ namespace Smart_update
             {
                 if (this.chipsetLv != null)
                 {
-                    string[] availableParts = this.btn_chipset.Text.Split(new char[]
-{
-                        '.'
-                    });
-                    string[] installedParts = this.chipsetLv.Split(new char[]
-{
-                        '.'
-                    });
+                    string[] availableParts = this.btn_chipset.Text.Split('.');
+                    string[] installedParts = this.chipsetLv.Split('.');
                     // The loop only walks the available version's parts. If the installed version
                     // has fewer parts, the missing ones count as 0. If it has more parts, the
                     // extra ones are never looked at. Example: "1.2" against "1.2.5" ends equal at
@@ -75,14 +69,8 @@ namespace Smart_update
             {
                 if (this.vgaLv != null)
                 {
-                    string[] availableParts = this.btn_vga.Text.Split(new char[]
-{
-                        '.'
-                    });
-                    string[] installedParts = this.vgaLv.Split(new char[]
-{
-                        '.'
-                    });
+                    string[] availableParts = this.btn_vga.Text.Split('.');
+                    string[] installedParts = this.vgaLv.Split('.');
                     for (int i = 0; i < availableParts.Length; i++)
                     {
                         int availablePart = Convert.ToInt32(availableParts[i]);
@@ -118,14 +106,8 @@ namespace Smart_update
             {
                 if (this.audioLv != null)
                 {
-                    string[] availableParts = this.btn_audio.Text.Split(new char[]
-{
-                        '.'
-                    });
-                    string[] installedParts = this.audioLv.Split(new char[]
-{
-                        '.'
-                    });
+                    string[] availableParts = this.btn_audio.Text.Split('.');
+                    string[] installedParts = this.audioLv.Split('.');
                     for (int i = 0; i < availableParts.Length; i++)
                     {
                         int availablePart = Convert.ToInt32(availableParts[i]);
@@ -161,14 +143,8 @@ namespace Smart_update
             {
                 if (this.lanLv != null)
                 {
-                    string[] availableParts = this.btn_lan.Text.Split(new char[]
-{
-                        '.'
-                    });
-                    string[] installedParts = this.lanLv.Split(new char[]
-{
-                        '.'
-                    });
+                    string[] availableParts = this.btn_lan.Text.Split('.');
+                    string[] installedParts = this.lanLv.Split('.');
                     for (int i = 0; i < availableParts.Length; i++)
                     {
                         int availablePart = Convert.ToInt32(availableParts[i]);
@@ -204,14 +180,8 @@ namespace Smart_update
             {
                 if (this.wifiLv != null)
                 {
-                    string[] availableParts = this.btn_wifi.Text.Split(new char[]
-{
-                        '.'
-                    });
-                    string[] installedParts = this.wifiLv.Split(new char[]
-{
-                        '.'
-                    });
+                    string[] availableParts = this.btn_wifi.Text.Split('.');
+                    string[] installedParts = this.wifiLv.Split('.');
                     for (int i = 0; i < availableParts.Length; i++)
                     {
                         int availablePart = Convert.ToInt32(availableParts[i]);
@@ -247,14 +217,8 @@ namespace Smart_update
             {
                 if (this.usb30Lv != null)
                 {
-                    string[] availableParts = this.btn_usb30.Text.Split(new char[]
-{
-                        '.'
-                    });
-                    string[] installedParts = this.usb30Lv.Split(new char[]
-{
-                        '.'
-                    });
+                    string[] availableParts = this.btn_usb30.Text.Split('.');
+                    string[] installedParts = this.usb30Lv.Split('.');
                     for (int i = 0; i < availableParts.Length; i++)
                     {
                         int availablePart = Convert.ToInt32(availableParts[i]);
@@ -290,14 +254,8 @@ namespace Smart_update
             {
                 if (this.cardreaderLv != null)
                 {
-                    string[] availableParts = this.btn_cardreader.Text.Split(new char[]
-{
-                        '.'
-                    });
-                    string[] installedParts = this.cardreaderLv.Split(new char[]
-{
-                        '.'
-                    });
+                    string[] availableParts = this.btn_cardreader.Text.Split('.');
+                    string[] installedParts = this.cardreaderLv.Split('.');
                     for (int i = 0; i < availableParts.Length; i++)
                     {
                         int availablePart = Convert.ToInt32(availableParts[i]);
@@ -333,14 +291,8 @@ namespace Smart_update
             {
                 if (this.osdLv != null)
                 {
-                    string[] availableParts = this.btn_osd.Text.Split(new char[]
-{
-                        '.'
-                    });
-                    string[] installedParts = this.osdLv.Split(new char[]
-{
-                        '.'
-                    });
+                    string[] availableParts = this.btn_osd.Text.Split('.');
+                    string[] installedParts = this.osdLv.Split('.');
                     for (int i = 0; i < availableParts.Length; i++)
                     {
                         int availablePart = Convert.ToInt32(availableParts[i]);
@@ -379,14 +331,8 @@ namespace Smart_update
                 if (this.hotkeyLv != null)
                 {
                     // The hotkey version is parsed from the osd button's text.
-                    string[] availableParts = this.btn_osd.Text.Split(new char[]
-{
-                        '.'
-                    });
-                    string[] installedParts = this.hotkeyLv.Split(new char[]
-{
-                        '.'
-                    });
+                    string[] availableParts = this.btn_osd.Text.Split('.');
+                    string[] installedParts = this.hotkeyLv.Split('.');
                     for (int i = 0; i < availableParts.Length; i++)
                     {
                         int availablePart = Convert.ToInt32(availableParts[i]);
@@ -422,14 +368,8 @@ namespace Smart_update
             {
                 if (this.intelrsLv != null)
                 {
-                    string[] availableParts = this.btn_intelrs.Text.Split(new char[]
-{
-                        '.'
-                    });
-                    string[] installedParts = this.intelrsLv.Split(new char[]
-{
-                        '.'
-                    });
+                    string[] availableParts = this.btn_intelrs.Text.Split('.');
+                    string[] installedParts = this.intelrsLv.Split('.');
                     for (int i = 0; i < availableParts.Length; i++)
                     {
                         int availablePart = Convert.ToInt32(availableParts[i]);
@@ -465,14 +405,8 @@ namespace Smart_update
             {
                 if (this.btLv != null)
                 {
-                    string[] availableParts = this.btn_bt.Text.Split(new char[]
-{
-                        '.'
-                    });
-                    string[] installedParts = this.btLv.Split(new char[]
-{
-                        '.'
-                    });
+                    string[] availableParts = this.btn_bt.Text.Split('.');
+                    string[] installedParts = this.btLv.Split('.');
                     for (int i = 0; i < availableParts.Length; i++)
                     {
                         int availablePart = Convert.ToInt32(availableParts[i]);
@@ -508,14 +442,8 @@ namespace Smart_update
             {
                 if (this.intelmeLv != null)
                 {
-                    string[] availableParts = this.btn_intelme.Text.Split(new char[]
-{
-                        '.'
-                    });
-                    string[] installedParts = this.intelmeLv.Split(new char[]
-{
-                        '.'
-                    });
+                    string[] availableParts = this.btn_intelme.Text.Split('.');
+                    string[] installedParts = this.intelmeLv.Split('.');
                     for (int i = 0; i < availableParts.Length; i++)
                     {
                         int availablePart = Convert.ToInt32(availableParts[i]);
@@ -551,14 +479,8 @@ namespace Smart_update
             {
                 if (this.touchpadLv != null)
                 {
-                    string[] availableParts = this.btn_touchpad.Text.Split(new char[]
-{
-                        '.'
-                    });
-                    string[] installedParts = this.touchpadLv.Split(new char[]
-{
-                        '.'
-                    });
+                    string[] availableParts = this.btn_touchpad.Text.Split('.');
+                    string[] installedParts = this.touchpadLv.Split('.');
                     for (int i = 0; i < availableParts.Length; i++)
                     {
                         int availablePart = Convert.ToInt32(availableParts[i]);
@@ -594,14 +516,8 @@ namespace Smart_update
             {
                 if (this.three5gLv != null)
                 {
-                    string[] availableParts = this.btn_three5g.Text.Split(new char[]
-{
-                        '.'
-                    });
-                    string[] installedParts = this.three5gLv.Split(new char[]
-{
-                        '.'
-                    });
+                    string[] availableParts = this.btn_three5g.Text.Split('.');
+                    string[] installedParts = this.three5gLv.Split('.');
                     for (int i = 0; i < availableParts.Length; i++)
                     {
                         int availablePart = Convert.ToInt32(availableParts[i]);
@@ -637,14 +553,8 @@ namespace Smart_update
             {
                 if (this.nvgaLv != null)
                 {
-                    string[] availableParts = this.btn_nvga.Text.Split(new char[]
-{
-                        '.'
-                    });
-                    string[] installedParts = this.nvgaLv.Split(new char[]
-{
-                        '.'
-                    });
+                    string[] availableParts = this.btn_nvga.Text.Split('.');
+                    string[] installedParts = this.nvgaLv.Split('.');
                     for (int i = 0; i < availableParts.Length; i++)
                     {
                         int availablePart = Convert.ToInt32(availableParts[i]);
@@ -680,14 +590,8 @@ namespace Smart_update
             {
                 if (this.intelrpsLv != null)
                 {
-                    string[] availableParts = this.btn_intelrps.Text.Split(new char[]
-{
-                        '.'
-                    });
-                    string[] installedParts = this.intelrpsLv.Split(new char[]
-{
-                        '.'
-                    });
+                    string[] availableParts = this.btn_intelrps.Text.Split('.');
+                    string[] installedParts = this.intelrpsLv.Split('.');
                     for (int i = 0; i < availableParts.Length; i++)
                     {
                         int availablePart = Convert.ToInt32(availableParts[i]);
@@ -723,14 +627,8 @@ namespace Smart_update
             {
                 if (this.dlanLv != null)
                 {
-                    string[] availableParts = this.btn_dlan.Text.Split(new char[]
-{
-                        '.'
-                    });
-                    string[] installedParts = this.dlanLv.Split(new char[]
-{
-                        '.'
-                    });
+                    string[] availableParts = this.btn_dlan.Text.Split('.');
+                    string[] installedParts = this.dlanLv.Split('.');
                     for (int i = 0; i < availableParts.Length; i++)
                     {
                         int availablePart = Convert.ToInt32(availableParts[i]);
@@ -767,14 +665,8 @@ namespace Smart_update
             {
                 if (this.sdaLv != null)
                 {
-                    string[] availableParts = this.btn_sda.Text.Split(new char[]
-{
-                        '.'
-                    });
-                    string[] installedParts = this.sdaLv.Split(new char[]
-{
-                        '.'
-                    });
+                    string[] availableParts = this.btn_sda.Text.Split('.');
+                    string[] installedParts = this.sdaLv.Split('.');
                     for (int i = 0; i < availableParts.Length; i++)
                     {
                         int availablePart = Convert.ToInt32(availableParts[i]);
@@ -980,9 +872,7 @@ namespace Smart_update
                 if (current == "audio")
                 {
                     this.audio_count++;
-                    // The audio group stores the literal "aduio", so any lookup in audio_group
-                    // must use that spelling.
-                    this.audio_group.Add("aduio");
+                    this.audio_group.Add("audio");
                 }
                 if (current == "lan")
                 {

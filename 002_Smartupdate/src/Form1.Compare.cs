@@ -836,7 +836,7 @@ namespace Smart_update {
                 if (s == "audio")
                 {
                     this.audio_count += 1;
-                    this.audio_group.Add("aduio");
+                    this.audio_group.Add("audio");
                 }
                 if (s == "lan")
                 {
