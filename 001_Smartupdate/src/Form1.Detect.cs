@@ -19,20 +19,20 @@ namespace Smart_update
         /// </summary>
         public void detect()
         {
-            RegistryKey registryWow6432Key;
-            RegistryKey registrylocalmachine;
+            RegistryKey classKey;
+            RegistryKey deviceKey;
             string subkey;
 
 
-            int deviceIndex;
+            int length;
 
             //CHIPSET
             if (chipset != null)
             {
 
 
-                registryWow6432Key = Registry.LocalMachine;
-                registrylocalmachine = Registry.LocalMachine;
+                classKey = Registry.LocalMachine;
+                deviceKey = Registry.LocalMachine;
 
 
 
@@ -41,47 +41,47 @@ namespace Smart_update
 
                 // The class keys are opened for writing although they are only read. Without
                 // administrator rights these opens fail.
-                registryWow6432Key = Registry.LocalMachine.OpenSubKey(subkey, true);
+                classKey = Registry.LocalMachine.OpenSubKey(subkey, true);
 
-                foreach (string k in registryWow6432Key.GetSubKeyNames())
+                foreach (string k in classKey.GetSubKeyNames())
                 {
                     if (k != "Properties")
                     {
-                        registrylocalmachine = Registry.LocalMachine.OpenSubKey(subkey + "\\" + k, true);
-                        if (registrylocalmachine.GetValue("DriverDesc") == null)
+                        deviceKey = Registry.LocalMachine.OpenSubKey(subkey + "\\" + k, true);
+                        if (deviceKey.GetValue("DriverDesc") == null)
                         {
                             continue;
                         }
-                        string dd = registrylocalmachine.GetValue("DriverDesc").ToString();
+                        string description = deviceKey.GetValue("DriverDesc").ToString();
 
-                        deviceIndex = dd.Length;
+                        length = description.Length;
                         // This trims a single trailing space so the description can equal the
                         // configured name. An entry without DriverDesc is skipped above; an empty
                         // value would make index -1 reach Substring.
-                        if (dd.Substring(deviceIndex - 1, 1) == " ")
+                        if (description.Substring(length - 1, 1) == " ")
                         {
-                            dd = dd.Substring(0, deviceIndex - 1);
+                            description = description.Substring(0, length - 1);
                         }
 
                         // The branches are exclusive and checked in order, so a description equal
                         // to both chipset and intelme only fills chipset. If several subkeys
                         // match, the last one enumerated wins.
-                        if (dd == chipset)
+                        if (description == chipset)
                         {
-                            chipsetLn = dd;
-                            chipsetLv = registrylocalmachine.GetValue("DriverVersion").ToString();
+                            chipsetLn = description;
+                            chipsetLv = deviceKey.GetValue("DriverVersion").ToString();
                             
                         }
-                        else if (intelme != null && dd == intelme)
+                        else if (intelme != null && description == intelme)
                         {
-                            intelmeLn = dd;
-                            intelmeLv = registrylocalmachine.GetValue("DriverVersion").ToString();
+                            intelmeLn = description;
+                            intelmeLv = deviceKey.GetValue("DriverVersion").ToString();
                             
                         }
-                        else if (intelrps != null && dd == intelrps)
+                        else if (intelrps != null && description == intelrps)
                         {
-                            intelrpsLn = dd;
-                            intelrpsLv = registrylocalmachine.GetValue("DriverVersion").ToString();
+                            intelrpsLn = description;
+                            intelrpsLv = deviceKey.GetValue("DriverVersion").ToString();
                             
                         }
                     }
@@ -98,18 +98,18 @@ namespace Smart_update
                         int count = 0;
                         // Only the fourth line is used (count 3). The reader stops there.
                         StreamReader sr = new StreamReader(@"C:\Program Files (x86)\Intel\InfInst\readme.txt", System.Text.Encoding.Default);
-                        string dd = sr.ReadLine();
-                        while (dd != null)
+                        string line = sr.ReadLine();
+                        while (line != null)
                         {
                             if (count == 3)
                             {
                                 // Takes 10 characters starting at index 12. Line 4 must be at
                                 // least 22 characters long, or Substring throws.
-                                chipsetLv = dd.Substring(12, 10);
+                                chipsetLv = line.Substring(12, 10);
                                 count = 0;
                                 break;
                             }
-                            dd = sr.ReadLine();
+                            line = sr.ReadLine();
                             count++;
                         }
                         sr.Close();
@@ -123,37 +123,37 @@ namespace Smart_update
             {
 
 
-                registryWow6432Key = Registry.LocalMachine;
-                registrylocalmachine = Registry.LocalMachine;
+                classKey = Registry.LocalMachine;
+                deviceKey = Registry.LocalMachine;
 
                 subkey = "SYSTEM\\ControlSet001\\Control\\Class\\{4D36E96A-E325-11CE-BFC1-08002BE10318}";
 
 
-                registryWow6432Key = Registry.LocalMachine.OpenSubKey(subkey, true);
+                classKey = Registry.LocalMachine.OpenSubKey(subkey, true);
 
-                foreach (string k in registryWow6432Key.GetSubKeyNames())
+                foreach (string k in classKey.GetSubKeyNames())
                 {
                     // This class key also holds a "Configuration" subkey without DriverDesc, so it
                     // is skipped along with "Properties".
                     if (k != "Properties" && k != "Configuration")
                     {
-                        registrylocalmachine = Registry.LocalMachine.OpenSubKey(subkey + "\\" + k, true);
-                        if (registrylocalmachine.GetValue("DriverDesc") == null)
+                        deviceKey = Registry.LocalMachine.OpenSubKey(subkey + "\\" + k, true);
+                        if (deviceKey.GetValue("DriverDesc") == null)
                         {
                             continue;
                         }
-                        string dd = registrylocalmachine.GetValue("DriverDesc").ToString();
+                        string description = deviceKey.GetValue("DriverDesc").ToString();
 
-                        deviceIndex = dd.Length;
-                        if (dd.Substring(deviceIndex - 1, 1) == " ")
+                        length = description.Length;
+                        if (description.Substring(length - 1, 1) == " ")
                         {
-                            dd = dd.Substring(0, deviceIndex - 1);
+                            description = description.Substring(0, length - 1);
                         }
 
-                        if (dd == intelrs)
+                        if (description == intelrs)
                         {
-                            intelrsLn = dd;
-                            intelrsLv = registrylocalmachine.GetValue("DriverVersion").ToString();
+                            intelrsLn = description;
+                            intelrsLv = deviceKey.GetValue("DriverVersion").ToString();
                             
                         }
                     }
@@ -165,42 +165,42 @@ namespace Smart_update
             {
 
 
-                registryWow6432Key = Registry.LocalMachine;
-                registrylocalmachine = Registry.LocalMachine;
+                classKey = Registry.LocalMachine;
+                deviceKey = Registry.LocalMachine;
 
                 subkey = "SYSTEM\\ControlSet001\\Control\\Class\\{4D36E968-E325-11CE-BFC1-08002BE10318}";
 
 
-                registryWow6432Key = Registry.LocalMachine.OpenSubKey(subkey, true);
+                classKey = Registry.LocalMachine.OpenSubKey(subkey, true);
 
-                foreach (string k in registryWow6432Key.GetSubKeyNames())
+                foreach (string k in classKey.GetSubKeyNames())
                 {
                     if (k != "Properties")
                     {
-                        registrylocalmachine = Registry.LocalMachine.OpenSubKey(subkey + "\\" + k, true);
-                        if (registrylocalmachine.GetValue("DriverDesc") == null)
+                        deviceKey = Registry.LocalMachine.OpenSubKey(subkey + "\\" + k, true);
+                        if (deviceKey.GetValue("DriverDesc") == null)
                         {
                             continue;
                         }
-                        string dd = registrylocalmachine.GetValue("DriverDesc").ToString();
+                        string description = deviceKey.GetValue("DriverDesc").ToString();
 
 
-                        deviceIndex = dd.Length;
-                        if (dd.Substring(deviceIndex - 1, 1) == " ")
+                        length = description.Length;
+                        if (description.Substring(length - 1, 1) == " ")
                         {
-                            dd = dd.Substring(0, deviceIndex - 1);
+                            description = description.Substring(0, length - 1);
                         }
 
-                        if (dd == vga)
+                        if (description == vga)
                         {
-                            vgaLn = dd;
-                            vgaLv = registrylocalmachine.GetValue("DriverVersion").ToString();
+                            vgaLn = description;
+                            vgaLv = deviceKey.GetValue("DriverVersion").ToString();
                             
                         }
-                        else if (nvga != null && dd == nvga)
+                        else if (nvga != null && description == nvga)
                         {
-                            nvgaLn = dd;
-                            nvgaLv = registrylocalmachine.GetValue("DriverVersion").ToString();
+                            nvgaLn = description;
+                            nvgaLv = deviceKey.GetValue("DriverVersion").ToString();
                             
                         }
                     }
@@ -211,44 +211,44 @@ namespace Smart_update
             {
 
 
-                registryWow6432Key = Registry.LocalMachine;
-                registrylocalmachine = Registry.LocalMachine;
+                classKey = Registry.LocalMachine;
+                deviceKey = Registry.LocalMachine;
 
                 // LAN and Wi-Fi share one class key. The block runs if either name is set, and a
                 // null lan simply never matches.
                 subkey = "SYSTEM\\ControlSet001\\Control\\Class\\{4D36E972-E325-11CE-BFC1-08002BE10318}";
 
 
-                registryWow6432Key = Registry.LocalMachine.OpenSubKey(subkey, true);
+                classKey = Registry.LocalMachine.OpenSubKey(subkey, true);
 
-                foreach (string k in registryWow6432Key.GetSubKeyNames())
+                foreach (string k in classKey.GetSubKeyNames())
                 {
                     if (k != "Properties")
                     {
-                        registrylocalmachine = Registry.LocalMachine.OpenSubKey(subkey + "\\" + k, true);
-                        if (registrylocalmachine.GetValue("DriverDesc") == null)
+                        deviceKey = Registry.LocalMachine.OpenSubKey(subkey + "\\" + k, true);
+                        if (deviceKey.GetValue("DriverDesc") == null)
                         {
                             continue;
                         }
-                        string dd = registrylocalmachine.GetValue("DriverDesc").ToString();
+                        string description = deviceKey.GetValue("DriverDesc").ToString();
 
 
-                        deviceIndex = dd.Length;
-                        if (dd.Substring(deviceIndex - 1, 1) == " ")
+                        length = description.Length;
+                        if (description.Substring(length - 1, 1) == " ")
                         {
-                            dd = dd.Substring(0, deviceIndex - 1);
+                            description = description.Substring(0, length - 1);
                         }
 
-                        if (dd == lan)
+                        if (description == lan)
                         {
-                            lanLn = dd;
-                            lanLv = registrylocalmachine.GetValue("DriverVersion").ToString();
+                            lanLn = description;
+                            lanLv = deviceKey.GetValue("DriverVersion").ToString();
                             
                         }
-                        else if (wifi != null && dd == wifi)
+                        else if (wifi != null && description == wifi)
                         {
-                            wifiLn = dd;
-                            wifiLv = registrylocalmachine.GetValue("DriverVersion").ToString();
+                            wifiLn = description;
+                            wifiLv = deviceKey.GetValue("DriverVersion").ToString();
                             
                         }
                     }
@@ -263,24 +263,24 @@ namespace Smart_update
                 {
                     int count = 0;
                     StreamReader sr = new StreamReader(@"C:\Program Files (x86)\ASIX Electronics Corporation\AX88178 Windows 7 & 8 Drivers\64-bit\Ax88178.inf", System.Text.Encoding.Default);
-                    string dd = sr.ReadLine();
-                    while (dd != null)
+                    string line = sr.ReadLine();
+                    while (line != null)
                     {
                         if (count == 1)
                         {
                             // The name is line 2 (index 1), characters 2 to 48, so the line needs
                             // at least 49 characters.
-                            dlanLn = dd.Substring(2, 47);
+                            dlanLn = line.Substring(2, 47);
                         }
                         else if (count == 5)
                         {
                             // The version is line 6 (index 5), characters 11 to 18. Lines 3 to 5
                             // are skipped.
-                            dlanLv = dd.Substring(11, 8);
+                            dlanLv = line.Substring(11, 8);
                             count = 0;
                             break;
                         }
-                        dd = sr.ReadLine();
+                        line = sr.ReadLine();
                         count++;
                     }
                     sr.Close();
@@ -292,36 +292,36 @@ namespace Smart_update
             {
 
 
-                registryWow6432Key = Registry.LocalMachine;
-                registrylocalmachine = Registry.LocalMachine;
+                classKey = Registry.LocalMachine;
+                deviceKey = Registry.LocalMachine;
 
                 subkey = "SYSTEM\\ControlSet001\\Control\\Class\\{4D36E96C-E325-11CE-BFC1-08002BE10318}";
 
 
-                registryWow6432Key = Registry.LocalMachine.OpenSubKey(subkey, true);
+                classKey = Registry.LocalMachine.OpenSubKey(subkey, true);
 
-                foreach (string k in registryWow6432Key.GetSubKeyNames())
+                foreach (string k in classKey.GetSubKeyNames())
                 {
                     if (k != "Properties")
                     {
-                        registrylocalmachine = Registry.LocalMachine.OpenSubKey(subkey + "\\" + k, true);
-                        if (registrylocalmachine.GetValue("DriverDesc") == null)
+                        deviceKey = Registry.LocalMachine.OpenSubKey(subkey + "\\" + k, true);
+                        if (deviceKey.GetValue("DriverDesc") == null)
                         {
                             continue;
                         }
-                        string dd = registrylocalmachine.GetValue("DriverDesc").ToString();
+                        string description = deviceKey.GetValue("DriverDesc").ToString();
 
 
-                        deviceIndex = dd.Length;
-                        if (dd.Substring(deviceIndex - 1, 1) == " ")
+                        length = description.Length;
+                        if (description.Substring(length - 1, 1) == " ")
                         {
-                            dd = dd.Substring(0, deviceIndex - 1);
+                            description = description.Substring(0, length - 1);
                         }
 
-                        if (dd == audio)
+                        if (description == audio)
                         {
-                            audioLn = dd;
-                            audioLv = registrylocalmachine.GetValue("DriverVersion").ToString();
+                            audioLn = description;
+                            audioLv = deviceKey.GetValue("DriverVersion").ToString();
                             
                         }
                     }
@@ -332,8 +332,8 @@ namespace Smart_update
             {
 
 
-                registryWow6432Key = Registry.LocalMachine;
-                registrylocalmachine = Registry.LocalMachine;
+                classKey = Registry.LocalMachine;
+                deviceKey = Registry.LocalMachine;
 
                 subkey = "SYSTEM\\ControlSet001\\Control\\Class\\{36FC9E60-C465-11CF-8056-444553540000}";
                 // P2742 reads USB 3.0 and the card reader from a different device class than the
@@ -343,36 +343,36 @@ namespace Smart_update
                     subkey = "SYSTEM\\ControlSet001\\Control\\Class\\{4D36E970-E325-11CE-BFC1-08002BE10318}";
                 }
 
-                registryWow6432Key = Registry.LocalMachine.OpenSubKey(subkey, true);
+                classKey = Registry.LocalMachine.OpenSubKey(subkey, true);
 
-                foreach (string k in registryWow6432Key.GetSubKeyNames())
+                foreach (string k in classKey.GetSubKeyNames())
                 {
                     if (k != "Properties")
                     {
-                        registrylocalmachine = Registry.LocalMachine.OpenSubKey(subkey + "\\" + k, true);
-                        if (registrylocalmachine.GetValue("DriverDesc") == null)
+                        deviceKey = Registry.LocalMachine.OpenSubKey(subkey + "\\" + k, true);
+                        if (deviceKey.GetValue("DriverDesc") == null)
                         {
                             continue;
                         }
-                        string dd = registrylocalmachine.GetValue("DriverDesc").ToString();
+                        string description = deviceKey.GetValue("DriverDesc").ToString();
 
 
-                        deviceIndex = dd.Length;
-                        if (dd.Substring(deviceIndex - 1, 1) == " ")
+                        length = description.Length;
+                        if (description.Substring(length - 1, 1) == " ")
                         {
-                            dd = dd.Substring(0, deviceIndex - 1);
+                            description = description.Substring(0, length - 1);
                         }
 
-                        if (dd == usb30)
+                        if (description == usb30)
                         {
-                            usb30Ln = dd;
-                            usb30Lv = registrylocalmachine.GetValue("DriverVersion").ToString();
+                            usb30Ln = description;
+                            usb30Lv = deviceKey.GetValue("DriverVersion").ToString();
                             
                         }
-                        else if (cardreader != null && dd == cardreader)
+                        else if (cardreader != null && description == cardreader)
                         {
-                            cardreaderLn = dd;
-                            cardreaderLv = registrylocalmachine.GetValue("DriverVersion").ToString();
+                            cardreaderLn = description;
+                            cardreaderLv = deviceKey.GetValue("DriverVersion").ToString();
                             
                         }
                     }
@@ -380,7 +380,7 @@ namespace Smart_update
 
 
                 // When no device entry matched the card reader, its version is taken from the
-                // 32-bit uninstall list instead. There, DisplayName must equal cardreader exactly,
+                // 32-bit uninstall list instead. There, displayName must equal cardreader exactly,
                 // with no trimming.
                 if (cardreaderLn == null)
                 {
@@ -401,7 +401,7 @@ namespace Smart_update
                     foreach (string k in registryWow6432Key2.GetSubKeyNames())
                     {
                         registrylocalmachine2 = Registry.LocalMachine.OpenSubKey(subkey2 + "\\" + k, true);
-                        // Entries without DisplayName or DisplayVersion throw on ToString and are
+                        // Entries without displayName or displayVersion throw on ToString and are
                         // skipped silently.
                         try
                         {
@@ -423,36 +423,36 @@ namespace Smart_update
                 //SYNAPTICS
                 if (modelLabel.Text != "S1185")
                 {
-                    registryWow6432Key = Registry.LocalMachine;
-                    registrylocalmachine = Registry.LocalMachine;
+                    classKey = Registry.LocalMachine;
+                    deviceKey = Registry.LocalMachine;
 
                     subkey = "SYSTEM\\ControlSet001\\Control\\Class\\{4D36E96F-E325-11CE-BFC1-08002BE10318}";
 
 
-                    registryWow6432Key = Registry.LocalMachine.OpenSubKey(subkey, true);
+                    classKey = Registry.LocalMachine.OpenSubKey(subkey, true);
 
-                    foreach (string k in registryWow6432Key.GetSubKeyNames())
+                    foreach (string k in classKey.GetSubKeyNames())
                     {
                         if (k != "Properties")
                         {
-                            registrylocalmachine = Registry.LocalMachine.OpenSubKey(subkey + "\\" + k, true);
-                            if (registrylocalmachine.GetValue("DriverDesc") == null)
+                            deviceKey = Registry.LocalMachine.OpenSubKey(subkey + "\\" + k, true);
+                            if (deviceKey.GetValue("DriverDesc") == null)
                             {
                                 continue;
                             }
-                            string dd = registrylocalmachine.GetValue("DriverDesc").ToString();
+                            string description = deviceKey.GetValue("DriverDesc").ToString();
 
 
-                            deviceIndex = dd.Length;
-                            if (dd.Substring(deviceIndex - 1, 1) == " ")
+                            length = description.Length;
+                            if (description.Substring(length - 1, 1) == " ")
                             {
-                                dd = dd.Substring(0, deviceIndex - 1);
+                                description = description.Substring(0, length - 1);
                             }
 
-                            if (dd == touchpad)
+                            if (description == touchpad)
                             {
-                                touchpadLn = dd;
-                                touchpadLv = registrylocalmachine.GetValue("DriverVersion").ToString();
+                                touchpadLn = description;
+                                touchpadLv = deviceKey.GetValue("DriverVersion").ToString();
                                 
                             }
                         }
@@ -466,20 +466,20 @@ namespace Smart_update
                     {
                         int count = 0;
                         StreamReader sr = new StreamReader(@"C:\Program Files\Elantech_0301\ETD_0301.inf", System.Text.Encoding.Default);
-                        string dd = sr.ReadLine();
-                        while (dd != null)
+                        string line = sr.ReadLine();
+                        while (line != null)
                         {
                             if (count == 13)
                             {
 
 
-                                touchpadLv = dd.Substring(21, 10);
+                                touchpadLv = line.Substring(21, 10);
 
 
                                 count = 0;
                                 break;
                             }
-                            dd = sr.ReadLine();
+                            line = sr.ReadLine();
                             count++;
                         }
                         sr.Close();
@@ -489,8 +489,8 @@ namespace Smart_update
                         // file ended before line 14, count would start above 12 and this loop
                         // would never match.
                         sr = new StreamReader(@"C:\Program Files\Elantech_0301\ETD_0301.inf", System.Text.Encoding.Default);
-                        dd = sr.ReadLine();
-                        while (dd != null)
+                        line = sr.ReadLine();
+                        while (line != null)
                         {
 
                             // The name comes from line 13 (index 12), characters 12 to 19. The
@@ -498,11 +498,11 @@ namespace Smart_update
                             if (count == 12)
                             {
 
-                                touchpadLn = dd.Substring(12, 8);
+                                touchpadLn = line.Substring(12, 8);
                                 count = 0;
                                 break;
                             }
-                            dd = sr.ReadLine();
+                            line = sr.ReadLine();
                             count++;
                         }
                         sr.Close();
@@ -516,8 +516,8 @@ namespace Smart_update
                 // Otherwise btLn and btLv are left as they were.
                 if (modelLabel.Text != "P2742")
                 {
-                    registryWow6432Key = Registry.LocalMachine;
-                    registrylocalmachine = Registry.LocalMachine;
+                    classKey = Registry.LocalMachine;
+                    deviceKey = Registry.LocalMachine;
 
                     subkey = null;
                     // Only the listed models map to a Bluetooth class key. For any other model
@@ -531,29 +531,29 @@ namespace Smart_update
                         subkey = "SYSTEM\\ControlSet001\\Control\\Class\\{A173B237-6A34-4BB5-AA63-2561160FA200}";
                     }
 
-                    registryWow6432Key = Registry.LocalMachine.OpenSubKey(subkey, true);
+                    classKey = Registry.LocalMachine.OpenSubKey(subkey, true);
 
-                    foreach (string k in registryWow6432Key.GetSubKeyNames())
+                    foreach (string k in classKey.GetSubKeyNames())
                     {
                         if (k != "Properties")
                         {
-                            registrylocalmachine = Registry.LocalMachine.OpenSubKey(subkey + "\\" + k, true);
-                            if (registrylocalmachine.GetValue("DriverDesc") == null)
+                            deviceKey = Registry.LocalMachine.OpenSubKey(subkey + "\\" + k, true);
+                            if (deviceKey.GetValue("DriverDesc") == null)
                             {
                                 continue;
                             }
-                            string dd = registrylocalmachine.GetValue("DriverDesc").ToString();
+                            string description = deviceKey.GetValue("DriverDesc").ToString();
 
-                            deviceIndex = dd.Length;
-                            if (dd.Substring(deviceIndex - 1, 1) == " ")
+                            length = description.Length;
+                            if (description.Substring(length - 1, 1) == " ")
                             {
-                                dd = dd.Substring(0, deviceIndex - 1);
+                                description = description.Substring(0, length - 1);
                             }
 
-                            if (dd == bt)
+                            if (description == bt)
                             {
-                                btLn = dd;
-                                btLv = registrylocalmachine.GetValue("DriverVersion").ToString();
+                                btLn = description;
+                                btLv = deviceKey.GetValue("DriverVersion").ToString();
                                 
                             }
                         }
@@ -578,20 +578,20 @@ namespace Smart_update
                 {
                     int count = 0;
                     StreamReader sr = new StreamReader(@"C:\Program Files (x86)\Intel\Bluetooth\CoexDrivers\iBtFltCoexHs.inf", System.Text.Encoding.Default);
-                    string dd = sr.ReadLine();
-                    while (dd != null)
+                    string line = sr.ReadLine();
+                    while (line != null)
                     {
                         // Line 20 (index 19), 12 characters from index 21. The line must be at
                         // least 33 characters long.
                         if (count == 19)
                         {
 
-                            btLv = dd.Substring(21, 12);
+                            btLv = line.Substring(21, 12);
 
                             count = 0;
                             break;
                         }
-                        dd = sr.ReadLine();
+                        line = sr.ReadLine();
                         count++;
                     }
                     sr.Close();
@@ -606,25 +606,24 @@ namespace Smart_update
 
                 // This is the uninstall list in the registry view of the running process. The
                 // card-reader fallback reads the Wow6432Node list explicitly.
-                RegistryKey RegistryKey2 = Registry.LocalMachine.OpenSubKey("Software\\Microsoft\\Windows\\CurrentVersion\\Uninstall");
+                RegistryKey uninstallKey = Registry.LocalMachine.OpenSubKey("Software\\Microsoft\\Windows\\CurrentVersion\\Uninstall");
 
                 try
                 {
-                    foreach (string k in RegistryKey2.GetSubKeyNames())
+                    foreach (string k in uninstallKey.GetSubKeyNames())
                     {
-                        registrylocalmachine2 = RegistryKey2.OpenSubKey(k);
-                        object DisplayName = registrylocalmachine2.GetValue("DisplayName");
-                        object DisplayVersion = registrylocalmachine2.GetValue("DisplayVersion");
+                        registrylocalmachine2 = uninstallKey.OpenSubKey(k);
+                        object displayName = registrylocalmachine2.GetValue("DisplayName");
+                        object displayVersion = registrylocalmachine2.GetValue("DisplayVersion");
 
-                        bool exit = false;
                         // Only names of 13 or more characters are compared, so a shorter three5g
                         // value can never match. Both values must be present.
-                        if (!exit && DisplayName != null && DisplayVersion != null && DisplayName.ToString().Length >= 13 && three5g != null)
+                        if (displayName != null && displayVersion != null && displayName.ToString().Length >= 13 && three5g != null)
                         {
-                            if (DisplayName.ToString() == three5g)
+                            if (displayName.ToString() == three5g)
                             {
-                                three5gLn = DisplayName.ToString();
-                                three5gLv = DisplayVersion.ToString();
+                                three5gLn = displayName.ToString();
+                                three5gLv = displayVersion.ToString();
                             }
                         }
                     }
@@ -635,7 +634,7 @@ namespace Smart_update
                     // Close below still runs afterward.
                     MessageBox.Show(exp.ToString());
                 }
-                RegistryKey2.Close();
+                uninstallKey.Close();
             }
 
 
@@ -658,10 +657,10 @@ namespace Smart_update
                 {
                     // Hotkey is read only on P2742, from a fixed uninstall entry, and only when
                     // Hotkey.exe is present.
-                    string subkey22 = "SOFTWARE\\Wow6432Node\\Microsoft\\Windows\\CurrentVersion\\Uninstall\\{164714B6-46BC-4649-9A30-A6ED32F03B5A}";
-                    RegistryKey registrylocalmachine22 = Registry.LocalMachine.OpenSubKey(subkey22, true);
-                    hotkeyLn = (string)registrylocalmachine22?.GetValue("DisplayName");
-                    hotkeyLv = (string)registrylocalmachine22?.GetValue("DisplayVersion");
+                    string subkeyHotkey = "SOFTWARE\\Wow6432Node\\Microsoft\\Windows\\CurrentVersion\\Uninstall\\{164714B6-46BC-4649-9A30-A6ED32F03B5A}";
+                    RegistryKey registrylocalmachineHotkey = Registry.LocalMachine.OpenSubKey(subkeyHotkey, true);
+                    hotkeyLn = (string)registrylocalmachineHotkey?.GetValue("DisplayName");
+                    hotkeyLv = (string)registrylocalmachineHotkey?.GetValue("DisplayVersion");
                 }
             }
             //SDA
