@@ -53,8 +53,8 @@ namespace WindowsFormsApplication1
                     so.Write(by, 0, osize);
                     osize = st.Read(by, 0, (int)by.Length);
                     percent = (float)totalDownloadedByte / (float)totalBytes * 100;
-                    int showQ = Convert.ToInt32(percent);
-                    label4.Text = showQ + "%";
+                    int shownPercent = Convert.ToInt32(percent);
+                    label4.Text = shownPercent + "%";
                     Application.DoEvents();
                 }
                 so.Close();

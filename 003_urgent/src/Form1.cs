@@ -172,7 +172,7 @@ namespace urgent
         bool hotkeyTF;
 
         //step6
-        int showQ;
+        int shownPercent;
         int index;
 
 
@@ -243,25 +243,25 @@ namespace urgent
             XmlNode root = doc.SelectSingleNode("driver");
             XmlNodeList list = root.ChildNodes;
 
-            foreach (XmlNode preffix in list)
+            foreach (XmlNode osNode in list)
             {
-                if (preffix.Name == OSbit)
+                if (osNode.Name == OSbit)
                 {
-                    XmlNodeList sublist = preffix.ChildNodes;
+                    XmlNodeList sublist = osNode.ChildNodes;
                     foreach (XmlNode driver in sublist)
                     {
                         // chipset
                         if (driver.Name == "chipset")
                         {
-                            XmlNodeList element = driver.ChildNodes;
-                            foreach (XmlNode elements in element)
+                            XmlNodeList elements = driver.ChildNodes;
+                            foreach (XmlNode element in elements)
                             {
-                                if (elements.Name == "name") {
-                                    chipset = elements.InnerText;
-                                    chipsetversion = elements.Attributes["version"].Value;
+                                if (element.Name == "name") {
+                                    chipset = element.InnerText;
+                                    chipsetversion = element.Attributes["version"].Value;
                                 }
-                                else if (elements.Name == "link"){
-                                    chipsetLink = elements.InnerText;
+                                else if (element.Name == "link"){
+                                    chipsetLink = element.InnerText;
                                 }                           
                             }
                         }
@@ -269,17 +269,17 @@ namespace urgent
                         // vga
                         else if (driver.Name == "vga")
                         {
-                            XmlNodeList element = driver.ChildNodes;
-                            foreach (XmlNode elements in element)
+                            XmlNodeList elements = driver.ChildNodes;
+                            foreach (XmlNode element in elements)
                             {
-                                if (elements.Name == "name")
+                                if (element.Name == "name")
                                 {
-                                    vga = elements.InnerText;
-                                    vgaversion = elements.Attributes["version"].Value;
+                                    vga = element.InnerText;
+                                    vgaversion = element.Attributes["version"].Value;
                                 }
-                                else if (elements.Name == "link")
+                                else if (element.Name == "link")
                                 {
-                                    vgaLink = elements.InnerText;
+                                    vgaLink = element.InnerText;
                                 }
                             }
                         }
@@ -287,17 +287,17 @@ namespace urgent
                         // audio
                         else if (driver.Name == "audio")
                         {
-                            XmlNodeList element = driver.ChildNodes;
-                            foreach (XmlNode elements in element)
+                            XmlNodeList elements = driver.ChildNodes;
+                            foreach (XmlNode element in elements)
                             {
-                                if (elements.Name == "name")
+                                if (element.Name == "name")
                                 {
-                                    audio = elements.InnerText;
-                                    audioversion = elements.Attributes["version"].Value;
+                                    audio = element.InnerText;
+                                    audioversion = element.Attributes["version"].Value;
                                 }
-                                else if (elements.Name == "link")
+                                else if (element.Name == "link")
                                 {
-                                    audioLink = elements.InnerText;
+                                    audioLink = element.InnerText;
                                 }
                             }
                         }
@@ -305,17 +305,17 @@ namespace urgent
                         // lan
                         else if (driver.Name == "lan")
                         {
-                            XmlNodeList element = driver.ChildNodes;
-                            foreach (XmlNode elements in element)
+                            XmlNodeList elements = driver.ChildNodes;
+                            foreach (XmlNode element in elements)
                             {
-                                if (elements.Name == "name")
+                                if (element.Name == "name")
                                 {
-                                    lan = elements.InnerText;
-                                    lanversion = elements.Attributes["version"].Value;
+                                    lan = element.InnerText;
+                                    lanversion = element.Attributes["version"].Value;
                                 }
-                                else if (elements.Name == "link")
+                                else if (element.Name == "link")
                                 {
-                                    lanLink = elements.InnerText;
+                                    lanLink = element.InnerText;
                                 }
                             }
                         }
@@ -323,17 +323,17 @@ namespace urgent
                         // wifi
                         else if (driver.Name == "wifi")
                         {
-                            XmlNodeList element = driver.ChildNodes;
-                            foreach (XmlNode elements in element)
+                            XmlNodeList elements = driver.ChildNodes;
+                            foreach (XmlNode element in elements)
                             {
-                                if (elements.Name == "name")
+                                if (element.Name == "name")
                                 {
-                                    wifi = elements.InnerText;
-                                    wifiversion = elements.Attributes["version"].Value;
+                                    wifi = element.InnerText;
+                                    wifiversion = element.Attributes["version"].Value;
                                 }
-                                else if (elements.Name == "link")
+                                else if (element.Name == "link")
                                 {
-                                    wifiLink = elements.InnerText;
+                                    wifiLink = element.InnerText;
                                 }
                             }
                         }
@@ -341,17 +341,17 @@ namespace urgent
                         // 3.5G
                         else if (driver.Name == "three5g")
                         {
-                            XmlNodeList element = driver.ChildNodes;
-                            foreach (XmlNode elements in element)
+                            XmlNodeList elements = driver.ChildNodes;
+                            foreach (XmlNode element in elements)
                             {
-                                if (elements.Name == "name")
+                                if (element.Name == "name")
                                 {
-                                    three5g = elements.InnerText;
-                                    three5gversion = elements.Attributes["version"].Value;
+                                    three5g = element.InnerText;
+                                    three5gversion = element.Attributes["version"].Value;
                                 }
-                                else if (elements.Name == "link")
+                                else if (element.Name == "link")
                                 {
-                                    three5gLink = elements.InnerText;
+                                    three5gLink = element.InnerText;
                                 }
                             }
                         }
@@ -359,17 +359,17 @@ namespace urgent
                         // bt
                         else if (driver.Name == "bt")
                         {
-                            XmlNodeList element = driver.ChildNodes;
-                            foreach (XmlNode elements in element)
+                            XmlNodeList elements = driver.ChildNodes;
+                            foreach (XmlNode element in elements)
                             {
-                                if (elements.Name == "name")
+                                if (element.Name == "name")
                                 {
-                                    bt = elements.InnerText;
-                                    btversion = elements.Attributes["version"].Value;
+                                    bt = element.InnerText;
+                                    btversion = element.Attributes["version"].Value;
                                 }
-                                else if (elements.Name == "link")
+                                else if (element.Name == "link")
                                 {
-                                    btLink = elements.InnerText;
+                                    btLink = element.InnerText;
                                 }
                             }
                         }
@@ -379,23 +379,23 @@ namespace urgent
 
                             if (modelname != "U2442")
                             {
-                                XmlNodeList element = driver.ChildNodes;
-                                foreach (XmlNode elements in element)
+                                XmlNodeList elements = driver.ChildNodes;
+                                foreach (XmlNode element in elements)
                                 {
-                                    if (elements.Name == "name")
+                                    if (element.Name == "name")
                                     {
-                                        cardreader = elements.InnerText;
-                                        cardreaderversion = elements.Attributes["version"].Value;
+                                        cardreader = element.InnerText;
+                                        cardreaderversion = element.Attributes["version"].Value;
                                     }
-                                    else if (elements.Name == "link")
+                                    else if (element.Name == "link")
                                     {
-                                        cardreaderLink = elements.InnerText;
+                                        cardreaderLink = element.InnerText;
                                     }
                                 }
                             }
 
                             else if (modelname == "U2442") {
-                                XmlNodeList element = driver.ChildNodes;
+                                XmlNodeList elements = driver.ChildNodes;
 
                                 // use wmi get device id
                                 ManagementObjectSearcher searcher = new ManagementObjectSearcher("SELECT * FROM win32_PnPEntity");
@@ -403,48 +403,48 @@ namespace urgent
                                 {
                                     if (item["PNPDeviceID"].ToString().Substring(4, 8) == "VID_0BDA") {
                                         if (item["PNPDeviceID"].ToString().Substring(17, 4) == "0138") {
-                                            foreach (XmlNode elements in element)
+                                            foreach (XmlNode element in elements)
                                             {
-                                                if (elements.Name == "name")
+                                                if (element.Name == "name")
                                                 {
-                                                    cardreader = elements.InnerText;
-                                                    cardreaderversion = elements.Attributes["version"].Value;
+                                                    cardreader = element.InnerText;
+                                                    cardreaderversion = element.Attributes["version"].Value;
                                                 }
-                                                else if (elements.Name == "link")
+                                                else if (element.Name == "link")
                                                 {
-                                                    cardreaderLink = elements.InnerText;
+                                                    cardreaderLink = element.InnerText;
                                                 }
                                             }
                                             continue;
                                         }
 
                                         else if (item["PNPDeviceID"].ToString().Substring(17, 4) == "0129") {
-                                            foreach (XmlNode elements in element)
+                                            foreach (XmlNode element in elements)
                                             {
-                                                if (elements.Name == "name2")
+                                                if (element.Name == "name2")
                                                 {
-                                                    cardreader = elements.InnerText;
-                                                    cardreaderversion = elements.Attributes["version"].Value;
+                                                    cardreader = element.InnerText;
+                                                    cardreaderversion = element.Attributes["version"].Value;
                                                 }
-                                                else if (elements.Name == "link2")
+                                                else if (element.Name == "link2")
                                                 {
-                                                    cardreaderLink = elements.InnerText;
+                                                    cardreaderLink = element.InnerText;
                                                 }
                                             }
                                         }
                                     }
                                 }
                                 if (cardreader == null) {
-                                    foreach (XmlNode elements in element)
+                                    foreach (XmlNode element in elements)
                                     {
-                                        if (elements.Name == "name2")
+                                        if (element.Name == "name2")
                                         {
-                                            cardreader = elements.InnerText;
-                                            cardreaderversion = elements.Attributes["version"].Value;
+                                            cardreader = element.InnerText;
+                                            cardreaderversion = element.Attributes["version"].Value;
                                         }
-                                        else if (elements.Name == "link2")
+                                        else if (element.Name == "link2")
                                         {
-                                            cardreaderLink = elements.InnerText;
+                                            cardreaderLink = element.InnerText;
                                         }
                                     }
                                 }
@@ -454,17 +454,17 @@ namespace urgent
                         // usb30
                         else if (driver.Name == "usb30")
                         {
-                            XmlNodeList element = driver.ChildNodes;
-                            foreach (XmlNode elements in element)
+                            XmlNodeList elements = driver.ChildNodes;
+                            foreach (XmlNode element in elements)
                             {
-                                if (elements.Name == "name")
+                                if (element.Name == "name")
                                 {
-                                    usb30 = elements.InnerText;
-                                    usb30version = elements.Attributes["version"].Value;
+                                    usb30 = element.InnerText;
+                                    usb30version = element.Attributes["version"].Value;
                                 }
-                                else if (elements.Name == "link")
+                                else if (element.Name == "link")
                                 {
-                                    usb30Link = elements.InnerText;
+                                    usb30Link = element.InnerText;
                                 }
                             }
                         }
@@ -472,51 +472,51 @@ namespace urgent
                         // osd
                         else if (driver.Name == "osd")
                         {
-                            XmlNodeList element = driver.ChildNodes;
-                            foreach (XmlNode elements in element)
+                            XmlNodeList elements = driver.ChildNodes;
+                            foreach (XmlNode element in elements)
                             {
-                                if (elements.Name == "name")
+                                if (element.Name == "name")
                                 {
-                                    osd = elements.InnerText;
-                                    osdversion = elements.Attributes["version"].Value;
+                                    osd = element.InnerText;
+                                    osdversion = element.Attributes["version"].Value;
                                 }
-                                else if (elements.Name == "link")
+                                else if (element.Name == "link")
                                 {
-                                    osdLink = elements.InnerText;
+                                    osdLink = element.InnerText;
                                 }
                             }
                         }
                         // hotkey
                         else if (driver.Name == "hotkey")
                         {
-                            XmlNodeList element = driver.ChildNodes;
-                            foreach (XmlNode elements in element)
+                            XmlNodeList elements = driver.ChildNodes;
+                            foreach (XmlNode element in elements)
                             {
-                                if (elements.Name == "name")
+                                if (element.Name == "name")
                                 {
-                                    hotkey = elements.InnerText;
-                                    hotkeyversion = elements.Attributes["version"].Value;
+                                    hotkey = element.InnerText;
+                                    hotkeyversion = element.Attributes["version"].Value;
                                 }
-                                else if (elements.Name == "link")
+                                else if (element.Name == "link")
                                 {
-                                    hotkeyLink = elements.InnerText;
+                                    hotkeyLink = element.InnerText;
                                 }
                             }
                         }
                         // intelrs
                         else if (driver.Name == "intelrs")
                         {
-                            XmlNodeList element = driver.ChildNodes;
-                            foreach (XmlNode elements in element)
+                            XmlNodeList elements = driver.ChildNodes;
+                            foreach (XmlNode element in elements)
                             {
-                                if (elements.Name == "name")
+                                if (element.Name == "name")
                                 {
-                                    intelrs = elements.InnerText;
-                                    intelrsversion = elements.Attributes["version"].Value;
+                                    intelrs = element.InnerText;
+                                    intelrsversion = element.Attributes["version"].Value;
                                 }
-                                else if (elements.Name == "link")
+                                else if (element.Name == "link")
                                 {
-                                    intelrsLink = elements.InnerText;
+                                    intelrsLink = element.InnerText;
                                 }
                             }
                         }
@@ -525,17 +525,17 @@ namespace urgent
                         // intelme
                         else if (driver.Name == "intelme")
                         {
-                            XmlNodeList element = driver.ChildNodes;
-                            foreach (XmlNode elements in element)
+                            XmlNodeList elements = driver.ChildNodes;
+                            foreach (XmlNode element in elements)
                             {
-                                if (elements.Name == "name")
+                                if (element.Name == "name")
                                 {
-                                    intelme = elements.InnerText;
-                                    intelmeversion = elements.Attributes["version"].Value;
+                                    intelme = element.InnerText;
+                                    intelmeversion = element.Attributes["version"].Value;
                                 }
-                                else if (elements.Name == "link")
+                                else if (element.Name == "link")
                                 {
-                                    intelmeLink = elements.InnerText;
+                                    intelmeLink = element.InnerText;
                                 }
                             }
                         }
@@ -544,17 +544,17 @@ namespace urgent
                         // touchpad
                         else if (driver.Name == "touchpad")
                         {
-                            XmlNodeList element = driver.ChildNodes;
-                            foreach (XmlNode elements in element)
+                            XmlNodeList elements = driver.ChildNodes;
+                            foreach (XmlNode element in elements)
                             {
-                                if (elements.Name == "name")
+                                if (element.Name == "name")
                                 {
-                                    touchpad = elements.InnerText;
-                                    touchpadversion = elements.Attributes["version"].Value;
+                                    touchpad = element.InnerText;
+                                    touchpadversion = element.Attributes["version"].Value;
                                 }
-                                else if (elements.Name == "link")
+                                else if (element.Name == "link")
                                 {
-                                    touchpadLink = elements.InnerText;
+                                    touchpadLink = element.InnerText;
                                 }
                             }
                         }
@@ -565,7 +565,7 @@ namespace urgent
                         {
                             if (modelname == "U2442")
                             {
-                                XmlNodeList element = driver.ChildNodes;
+                                XmlNodeList elements = driver.ChildNodes;
                                 ManagementObjectSearcher searcher = new ManagementObjectSearcher("SELECT * FROM win32_PnPEntity");
                                 foreach (ManagementObject item in searcher.Get())
                                 {
@@ -573,16 +573,16 @@ namespace urgent
                                     {
                                         if (item["PNPDeviceID"].ToString().Substring(17, 4) == "0FE1")
                                         {
-                                            foreach (XmlNode elements in element)
+                                            foreach (XmlNode element in elements)
                                             {
-                                                if (elements.Name == "name3")
+                                                if (element.Name == "name3")
                                                 {
-                                                    nvga = elements.InnerText;
-                                                    nvgaversion = elements.Attributes["version"].Value;
+                                                    nvga = element.InnerText;
+                                                    nvgaversion = element.Attributes["version"].Value;
                                                 }
-                                                else if (elements.Name == "link2")
+                                                else if (element.Name == "link2")
                                                 {
-                                                    nvgaLink = elements.InnerText;
+                                                    nvgaLink = element.InnerText;
                                                 }
                                             }
                                             continue;
@@ -590,16 +590,16 @@ namespace urgent
 
                                         else if (item["PNPDeviceID"].ToString().Substring(17, 4) == "0FD2")
                                         {
-                                            foreach (XmlNode elements in element)
+                                            foreach (XmlNode element in elements)
                                             {
-                                                if (elements.Name == "name")
+                                                if (element.Name == "name")
                                                 {
-                                                    nvga = elements.InnerText;
-                                                    nvgaversion = elements.Attributes["version"].Value;
+                                                    nvga = element.InnerText;
+                                                    nvgaversion = element.Attributes["version"].Value;
                                                 }
-                                                else if (elements.Name == "link")
+                                                else if (element.Name == "link")
                                                 {
-                                                    nvgaLink = elements.InnerText;
+                                                    nvgaLink = element.InnerText;
                                                 }
                                             }
                                             continue;
@@ -607,16 +607,16 @@ namespace urgent
 
                                         else if (item["PNPDeviceID"].ToString().Substring(17, 4) == "0FD1")
                                         {
-                                            foreach (XmlNode elements in element)
+                                            foreach (XmlNode element in elements)
                                             {
-                                                if (elements.Name == "name2")
+                                                if (element.Name == "name2")
                                                 {
-                                                    nvga = elements.InnerText;
-                                                    nvgaversion = elements.Attributes["version"].Value;
+                                                    nvga = element.InnerText;
+                                                    nvgaversion = element.Attributes["version"].Value;
                                                 }
-                                                else if (elements.Name == "link")
+                                                else if (element.Name == "link")
                                                 {
-                                                    nvgaLink = elements.InnerText;
+                                                    nvgaLink = element.InnerText;
                                                 }
                                             }
                                             continue;
@@ -624,16 +624,16 @@ namespace urgent
 
                                         else if (item["PNPDeviceID"].ToString().Substring(17, 4) == "0FE3")
                                         {
-                                            foreach (XmlNode elements in element)
+                                            foreach (XmlNode element in elements)
                                             {
-                                                if (elements.Name == "name4")
+                                                if (element.Name == "name4")
                                                 {
-                                                    nvga = elements.InnerText;
-                                                    nvgaversion = elements.Attributes["version"].Value;
+                                                    nvga = element.InnerText;
+                                                    nvgaversion = element.Attributes["version"].Value;
                                                 }
-                                                else if (elements.Name == "link")
+                                                else if (element.Name == "link")
                                                 {
-                                                    nvgaLink = elements.InnerText;
+                                                    nvgaLink = element.InnerText;
                                                 }
                                             }
                                         }
@@ -641,7 +641,7 @@ namespace urgent
                                 }
                             }
                             else if (modelname == "P2542") {
-                                XmlNodeList element = driver.ChildNodes;
+                                XmlNodeList elements = driver.ChildNodes;
                                 ManagementObjectSearcher searcher = new ManagementObjectSearcher("SELECT * FROM win32_PnPEntity");
                                 foreach (ManagementObject item in searcher.Get())
                                 {
@@ -649,16 +649,16 @@ namespace urgent
                                     {
                                         if (item["PNPDeviceID"].ToString().Substring(17, 4) == "0FD4")
                                         {
-                                            foreach (XmlNode elements in element)
+                                            foreach (XmlNode element in elements)
                                             {
-                                                if (elements.Name == "name2")
+                                                if (element.Name == "name2")
                                                 {
-                                                    nvga = elements.InnerText;
-                                                    nvgaversion = elements.Attributes["version"].Value;
+                                                    nvga = element.InnerText;
+                                                    nvgaversion = element.Attributes["version"].Value;
                                                 }
-                                                else if (elements.Name == "link")
+                                                else if (element.Name == "link")
                                                 {
-                                                    nvgaLink = elements.InnerText;
+                                                    nvgaLink = element.InnerText;
                                                 }
                                             }
                                             continue;
@@ -666,16 +666,16 @@ namespace urgent
 
                                         else if (item["PNPDeviceID"].ToString().Substring(17, 4) == "0FD1")
                                         {
-                                            foreach (XmlNode elements in element)
+                                            foreach (XmlNode element in elements)
                                             {
-                                                if (elements.Name == "name")
+                                                if (element.Name == "name")
                                                 {
-                                                    nvga = elements.InnerText;
-                                                    nvgaversion = elements.Attributes["version"].Value;
+                                                    nvga = element.InnerText;
+                                                    nvgaversion = element.Attributes["version"].Value;
                                                 }
-                                                else if (elements.Name == "link")
+                                                else if (element.Name == "link")
                                                 {
-                                                    nvgaLink = elements.InnerText;
+                                                    nvgaLink = element.InnerText;
                                                 }
                                             }
                                         }
@@ -683,17 +683,17 @@ namespace urgent
                                 }
                             }
                             else {
-                                XmlNodeList element = driver.ChildNodes;
-                                foreach (XmlNode elements in element)
+                                XmlNodeList elements = driver.ChildNodes;
+                                foreach (XmlNode element in elements)
                                 {
-                                    if (elements.Name == "name")
+                                    if (element.Name == "name")
                                     {
-                                        nvga = elements.InnerText;
-                                        nvgaversion = elements.Attributes["version"].Value;
+                                        nvga = element.InnerText;
+                                        nvgaversion = element.Attributes["version"].Value;
                                     }
-                                    else if (elements.Name == "link")
+                                    else if (element.Name == "link")
                                     {
-                                        nvgaLink = elements.InnerText;
+                                        nvgaLink = element.InnerText;
                                     }
                                 }
                             } 
@@ -702,17 +702,17 @@ namespace urgent
                         // intelrps
                         else if (driver.Name == "intelrps")
                         {
-                            XmlNodeList element = driver.ChildNodes;
-                            foreach (XmlNode elements in element)
+                            XmlNodeList elements = driver.ChildNodes;
+                            foreach (XmlNode element in elements)
                             {
-                                if (elements.Name == "name")
+                                if (element.Name == "name")
                                 {
-                                    intelrps = elements.InnerText;
-                                    intelrpsversion = elements.Attributes["version"].Value;
+                                    intelrps = element.InnerText;
+                                    intelrpsversion = element.Attributes["version"].Value;
                                 }
-                                else if (elements.Name == "link")
+                                else if (element.Name == "link")
                                 {
-                                    intelrpsLink = elements.InnerText;
+                                    intelrpsLink = element.InnerText;
                                 }
                             }
                         }
@@ -720,17 +720,17 @@ namespace urgent
                         // dlan
                         else if (driver.Name == "dlan")
                         {
-                            XmlNodeList element = driver.ChildNodes;
-                            foreach (XmlNode elements in element)
+                            XmlNodeList elements = driver.ChildNodes;
+                            foreach (XmlNode element in elements)
                             {
-                                if (elements.Name == "name")
+                                if (element.Name == "name")
                                 {
-                                    dlan = elements.InnerText;
-                                    dlanversion = elements.Attributes["version"].Value;
+                                    dlan = element.InnerText;
+                                    dlanversion = element.Attributes["version"].Value;
                                 }
-                                else if (elements.Name == "link")
+                                else if (element.Name == "link")
                                 {
-                                    dlanLink = elements.InnerText;
+                                    dlanLink = element.InnerText;
                                 }
                             }
                         }
@@ -738,17 +738,17 @@ namespace urgent
                         // sda
                         else if (driver.Name == "sda")
                         {
-                            XmlNodeList element = driver.ChildNodes;
-                            foreach (XmlNode elements in element)
+                            XmlNodeList elements = driver.ChildNodes;
+                            foreach (XmlNode element in elements)
                             {
-                                if (elements.Name == "name")
+                                if (element.Name == "name")
                                 {
-                                    sda = elements.InnerText;
-                                    sdaversion = elements.Attributes["version"].Value;
+                                    sda = element.InnerText;
+                                    sdaversion = element.Attributes["version"].Value;
                                 }
-                                else if (elements.Name == "link")
+                                else if (element.Name == "link")
                                 {
-                                    sdaLink = elements.InnerText;
+                                    sdaLink = element.InnerText;
                                 }
                             }
                         }
@@ -2161,8 +2161,8 @@ namespace urgent
                     so.Write(by, 0, osize);
                     osize = st.Read(by, 0, (int)by.Length);
                     percent = (float)totalDownloadedByte / (float)totalBytes * 100;
-                    showQ = Convert.ToInt32(percent);
-                    label6.Text = showQ + "%";
+                    shownPercent = Convert.ToInt32(percent);
+                    label6.Text = shownPercent + "%";
                     Application.DoEvents();
                 }
                 so.Close();
@@ -2177,7 +2177,7 @@ namespace urgent
         // check download finished
         private void checkdownload_Tick(object sender, EventArgs e)
         {
-            if (showQ == 100){
+            if (shownPercent == 100){
                 checkdownload.Enabled = false;
                 Process.Start(downloadpath);
                 this.Close();
