@@ -380,7 +380,7 @@ namespace Smart_update
 
 
                 // When no device entry matched the card reader, its version is taken from the
-                // 32-bit uninstall list instead. There, displayName must equal cardreader exactly,
+                // 32-bit uninstall list instead. There, DisplayName must equal cardreader exactly,
                 // with no trimming.
                 if (cardreaderLn == null)
                 {
@@ -401,7 +401,7 @@ namespace Smart_update
                     foreach (string k in registryWow6432Key2.GetSubKeyNames())
                     {
                         registrylocalmachine2 = Registry.LocalMachine.OpenSubKey(subkey2 + "\\" + k, true);
-                        // Entries without displayName or displayVersion throw on ToString and are
+                        // Entries without DisplayName or DisplayVersion throw on ToString and are
                         // skipped silently.
                         try
                         {
